@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace QuabeTec
 {
-    public class AppState
+    public class g
     {
         public static string ConnectionString = string.Empty;
 

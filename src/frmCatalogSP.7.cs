@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using QuabeTec.Properties;
-using QuabeTec._2_UserControls;
 using System.Security.Principal;
 using System.Xml.XPath;
-using QuabeTec.C;
-using QuabeTec.DDT.Models;
 
 namespace QuabeTec
 {
