@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace QuabeTec.Tests
 {
     /// Runs an action and answers every modal dialog it opens (MessageBox or prompt), recording the texts shown.
