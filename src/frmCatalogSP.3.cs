@@ -408,7 +408,7 @@ namespace QuabeTec
 			{
 				ToggleEditModeForSidePanel(false, 1);
 			}
-			if (ZatkyDataGridView.CurrentRow != null)
+			if (ZatkyDataGridView.CurrentRow != null && ZatkyDataGridView.Visible)
 			{
 				currentIDkat = Convert.ToInt32(ZatkyDataGridView.CurrentRow.Cells["IDkat"].Value);
 			}

@@ -86,7 +86,7 @@ namespace QuabeTec
             if (currentEditMode != 0)
                 ToggleEditModeForSidePanel(false, 2);
 
-            if (KonZatkyDataGridView.CurrentRow != null)
+            if (KonZatkyDataGridView.CurrentRow != null && KonZatkyDataGridView.Visible)
                 currentIDkat = Convert.ToInt32(KonZatkyDataGridView.CurrentRow.Cells["IDkat"].Value);
 
             IDkatLabel.Text = currentIDkat.ToString();

@@ -79,7 +79,7 @@ namespace QuabeTec
             if (currentEditMode != 0)
                 ToggleEditModeForSidePanel(false, 3);
 
-            if (BarTopZatkyDataGridView.CurrentRow != null)
+            if (BarTopZatkyDataGridView.CurrentRow != null && BarTopZatkyDataGridView.Visible)
             {
                 currentIDkat = Convert.ToInt32(BarTopZatkyDataGridView.CurrentRow.Cells["IDkat"].Value);
             }

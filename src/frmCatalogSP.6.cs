@@ -79,7 +79,7 @@ namespace QuabeTec
             if (currentEditMode != 0)
                 ToggleEditModeForSidePanel(false, 4);
 
-            if (KapsleDataGridView.CurrentRow != null)
+            if (KapsleDataGridView.CurrentRow != null && KapsleDataGridView.Visible)
                 currentIDkat = Convert.ToInt32(KapsleDataGridView.CurrentRow.Cells["IDkat"].Value);
 
             IDkatLabel.Text = currentIDkat.ToString();
@@ -166,7 +166,7 @@ namespace QuabeTec
             if (currentEditMode != 0)
                 ToggleEditModeForSidePanel(false, 5);
 
-            if (SroubUzaveryDataGridView.CurrentRow != null)
+            if (SroubUzaveryDataGridView.CurrentRow != null && SroubUzaveryDataGridView.Visible)
                 currentIDkat = Convert.ToInt32(SroubUzaveryDataGridView.CurrentRow.Cells["IDkat"].Value);
 
             IDkatLabel.Text = currentIDkat.ToString();

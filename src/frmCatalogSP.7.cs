@@ -81,7 +81,7 @@ namespace QuabeTec
         {
             if (currentEditMode != 0) ToggleEditModeForSidePanel(false, 6); // Disable edit mode
 
-            if (VyvrtkyDataGridView.CurrentRow != null)
+            if (VyvrtkyDataGridView.CurrentRow != null && VyvrtkyDataGridView.Visible)
                 currentIDkat = Convert.ToInt32(VyvrtkyDataGridView.CurrentRow.Cells["IDkat"].Value);
 
             IDkatLabel.Text = currentIDkat.ToString();

@@ -13,7 +13,7 @@ namespace QuabeTec
             if (currentEditMode != 0)
                 ToggleEditModeForSidePanel(false, 8);
 
-            if (EnologieDataGridView.CurrentRow != null)
+            if (EnologieDataGridView.CurrentRow != null && EnologieDataGridView.Visible)
                 currentIDkat = Convert.ToInt32(EnologieDataGridView.CurrentRow.Cells["IDkat"].Value);
 
             IDkatLabel.Text = currentIDkat.ToString();
@@ -98,7 +98,7 @@ namespace QuabeTec
             if (currentEditMode != 0)
                 ToggleEditModeForSidePanel(false, 7);
 
-            if (OstatniDataGridView.CurrentRow != null)
+            if (OstatniDataGridView.CurrentRow != null && OstatniDataGridView.Visible)
                 currentIDkat = Convert.ToInt32(OstatniDataGridView.CurrentRow.Cells["IDkat"].Value);
 
 

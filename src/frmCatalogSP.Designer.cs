@@ -483,6 +483,7 @@ namespace QuabeTec
             ZatkyDataGridView.Size = new Size(938, 656);
             ZatkyDataGridView.Visible = true;
             ZatkyDataGridView.SelectionChanged += ZatkyDataGridView_SelectionChanged;
+            ZatkyDataGridView.VisibleChanged += ZatkyDataGridView_SelectionChanged;
             ZatkyDataGridView.CellDoubleClick += ZatkyDataGridView_CellDoubleClick;
             // 
             // label1
@@ -712,6 +713,7 @@ namespace QuabeTec
             KonZatkyDataGridView.Size = new Size(938, 656);
             KonZatkyDataGridView.Visible = false;
             KonZatkyDataGridView.SelectionChanged += KonZatkyDataGridView_SelectionChanged;
+            KonZatkyDataGridView.VisibleChanged += KonZatkyDataGridView_SelectionChanged;
             KonZatkyDataGridView.CellDoubleClick += KonZatkyDataGridView_CellDoubleClick;
             // 
             // label26
@@ -965,6 +967,7 @@ namespace QuabeTec
             BarTopZatkyDataGridView.Size = new Size(938, 656);
             BarTopZatkyDataGridView.Visible = false;
             BarTopZatkyDataGridView.SelectionChanged += BarTopZatkyDataGridView_SelectionChanged;
+            BarTopZatkyDataGridView.VisibleChanged += BarTopZatkyDataGridView_SelectionChanged;
             BarTopZatkyDataGridView.CellDoubleClick += BarTopZatkyDataGridView_CellDoubleClick;
             // 
             // label27
@@ -1280,6 +1283,7 @@ namespace QuabeTec
             KapsleDataGridView.Size = new Size(938, 656);
             KapsleDataGridView.Visible = false;
             KapsleDataGridView.SelectionChanged += KapsleDataGridView_SelectionChanged;
+            KapsleDataGridView.VisibleChanged += KapsleDataGridView_SelectionChanged;
             KapsleDataGridView.CellDoubleClick += KapsleDataGridView_CellDoubleClick;
             // 
             // label45
@@ -1544,6 +1548,7 @@ namespace QuabeTec
             SroubUzaveryDataGridView.Size = new Size(938, 656);
             SroubUzaveryDataGridView.Visible = false;
             SroubUzaveryDataGridView.SelectionChanged += SroubUzaveryDataGridView_SelectionChanged;
+            SroubUzaveryDataGridView.VisibleChanged += SroubUzaveryDataGridView_SelectionChanged;
             SroubUzaveryDataGridView.CellDoubleClick += SroubUzaveryDataGridView_CellDoubleClick;
             // 
             // label46
@@ -1773,6 +1778,7 @@ namespace QuabeTec
             VyvrtkyDataGridView.Size = new Size(938, 656);
             VyvrtkyDataGridView.Visible = false;
             VyvrtkyDataGridView.SelectionChanged += VyvrtkyDataGridView_SelectionChanged;
+            VyvrtkyDataGridView.VisibleChanged += VyvrtkyDataGridView_SelectionChanged;
             VyvrtkyDataGridView.CellDoubleClick += VyvrtkyDataGridView_CellDoubleClick;
             // 
             // label66
@@ -1946,6 +1952,7 @@ namespace QuabeTec
             EnologieDataGridView.Size = new Size(938, 656);
             EnologieDataGridView.Visible = false;
             EnologieDataGridView.SelectionChanged += EnologieDataGridView_SelectionChanged;
+            EnologieDataGridView.VisibleChanged += EnologieDataGridView_SelectionChanged;
             EnologieDataGridView.CellDoubleClick += EnologieDataGridView_CellDoubleClick;
             // 
             // label80
@@ -2141,6 +2148,7 @@ namespace QuabeTec
             OstatniDataGridView.Size = new Size(938, 656);
             OstatniDataGridView.Visible = false;
             OstatniDataGridView.SelectionChanged += OstatniDataGridView_SelectionChanged;
+            OstatniDataGridView.VisibleChanged += OstatniDataGridView_SelectionChanged;
             OstatniDataGridView.CellDoubleClick += OstatniDataGridView_CellDoubleClick;
             // 
             // label81

@@ -441,7 +441,7 @@ namespace QuabeTec
                             com.Parameters.AddWithValue("@IDshead", head_id);
                             com.Parameters.AddWithValue("@IDkat", Convert.ToInt32(item.Cells["IDkat"].Value));
                             com.Parameters.AddWithValue("@mnozstvi", Convert.ToInt32(item.Cells["Quantity"].Value));
-                            com.Parameters.AddWithValue("@cenaKs", Convert.ToInt32(item.Cells["PcPrice"].Value));
+                            com.Parameters.AddWithValue("@cenaKs", Convert.ToDouble(item.Cells["PcPrice"].Value));
                             com.Parameters.AddWithValue("@cenaCelkem", Convert.ToDouble(item.Cells["TotalPrice"].Value));
 
                             com.ExecuteNonQuery();
