@@ -93,6 +93,36 @@ CREATE TABLE o_file_repository (
     insert_by NVARCHAR(100) NULL
 );
 
+CREATE TABLE o_zak (
+    IDzak INT IDENTITY(1,1) PRIMARY KEY,
+    nazev NVARCHAR(200) NOT NULL,
+    ico NVARCHAR(20) NULL,
+    dic NVARCHAR(20) NULL,
+    create_by NVARCHAR(100) NULL,
+    change_by NVARCHAR(100) NULL
+);
+
+CREATE TABLE o_zak_adresy (
+    UID INT IDENTITY(1,1) PRIMARY KEY,
+    IDzak INT NOT NULL,
+    ulice NVARCHAR(100) NULL,
+    cislo NVARCHAR(20) NULL,
+    mesto NVARCHAR(100) NULL,
+    psc NVARCHAR(10) NULL,
+    create_by NVARCHAR(100) NULL,
+    change_by NVARCHAR(100) NULL
+);
+
+CREATE TABLE o_zak_kontakty (
+    IDzakCont INT IDENTITY(1,1) PRIMARY KEY,
+    IDzak INT NOT NULL,
+    jmeno NVARCHAR(100) NULL,
+    telefon NVARCHAR(30) NULL,
+    email NVARCHAR(100) NULL,
+    create_by NVARCHAR(100) NULL,
+    change_by NVARCHAR(100) NULL
+);
+
 -- users: Správce (password "admin", every right), Skladník (password "sklad", no catalog add / edit)
 INSERT INTO o_users (nam, pas, u1, u2, u3, u4, u5, u29, u30, u31, u35, u36, u37, u44, u46, u53, u71, u74, u75, u76)
 VALUES (dbo.fn_CodeString(N'Správce'), dbo.fn_CodeString(N'admin'), 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);
@@ -119,3 +149,14 @@ INSERT INTO o_katalog (typ, nazev, katcis, rozmer_1, rozmer_2, rozmer_3, rozmer_
     (6, N'Číšnická vývrtka', N'V-001', NULL, NULL, NULL, NULL, 0, 0, 149, 1, NULL, N'01.12.26 08:00:00 Správce'),
     (7, N'Etiketa bílá', N'O-100', NULL, NULL, NULL, NULL, 0, 0, 0.5, 1, NULL, N'01.12.26 08:00:00 Správce'),
     (8, N'Bentonit', N'E-BEN1', NULL, NULL, NULL, NULL, 2, 1, 120, 1, N'čiření', N'01.12.26 08:00:00 Správce');
+
+-- customers
+INSERT INTO o_zak (nazev, ico, dic, create_by) VALUES
+    (N'Vinařství U Kapličky s.r.o.', N'25512455', N'CZ25512455', N'01.12.26 08:00:00 Správce'),
+    (N'Pivovar Dolní Lhota a.s.', N'46356711', N'CZ46356711', N'01.12.26 08:00:00 Správce');
+INSERT INTO o_zak_adresy (IDzak, ulice, cislo, mesto, psc, create_by) VALUES
+    (1, N'Sklepní', N'12', N'Valtice', N'69142', N'01.12.26 08:00:00 Správce');
+INSERT INTO o_zak_kontakty (IDzak, jmeno, telefon, email, create_by) VALUES
+    (1, N'Jana Vinná', N'+420 601 234 567', N'jana@ukaplicky.cz', N'01.12.26 08:00:00 Správce');
+INSERT INTO o_zak_pozn (IDzak, type, pozn, create_by) VALUES
+    (1, 0, N'Objednává zátky před vinobraním.', N'01.12.26 08:00:00 Správce');

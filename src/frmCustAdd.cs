@@ -1,18 +1,144 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace QuabeTec
 {
-    public partial class frmCustAdd : Form
-    {
-        private static frmCustAdd _instance;
+	public partial class frmCustAdd : Form
+	{
+		private static frmCustAdd _instance;
 
-        public static frmCustAdd GetInstance()
-        {
-            if (_instance == null || _instance.IsDisposed)
-            {
-                _instance = new frmCustAdd();
-            }
-            return _instance;
-        }
-    }
+		private Label label1;
+
+		private TextBox NameTB;
+
+		private Label label2;
+
+		private TextBox IcoTB;
+
+		private Label label3;
+
+		private TextBox DicTB;
+
+		private Button BackButton;
+
+		private Button SaveAndQuitButton;
+
+		public static frmCustAdd GetInstance()
+		{
+			if (_instance == null || _instance.IsDisposed)
+				_instance = new frmCustAdd();
+			return _instance;
+		}
+
+		public frmCustAdd()
+		{
+			InitializeComponent();
+		}
+
+		private void frmCustAdd_Load(object sender, EventArgs e)
+		{
+			if (g.newCutomer)
+				return;
+
+			NameTB.Text = CurCust.currentCustomer.CustName;
+			IcoTB.Text = CurCust.currentCustomer.ICO;
+			DicTB.Text = CurCust.currentCustomer.DIC;
+		}
+
+		private void SaveAndQuitButton_Click(object sender, EventArgs e)
+		{
+			using (var conn = new SqlConnection(g.ConnectionString))
+			{
+				conn.Open();
+				var strSQL = g.newCutomer
+					? "INSERT INTO o_zak(nazev, ico, dic, create_by) VALUES(@nazev, @ico, @dic, @by)"
+					: "UPDATE o_zak SET nazev = @nazev, ico = @ico, dic = @dic, change_by = @by WHERE IDzak = @IDzak";
+				using (var command = new SqlCommand(strSQL, conn))
+				{
+					command.Parameters.AddWithValue("@IDzak", CurCust.currentCustomer.IDzak);
+					command.Parameters.AddWithValue("@nazev", NameTB.Text);
+					command.Parameters.AddWithValue("@ico", IcoTB.Text);
+					command.Parameters.AddWithValue("@dic", DicTB.Text);
+					command.Parameters.AddWithValue("@by", Engine.GetCurrentTime(true) + " " + LogUser.loggedUser.Name);
+					command.ExecuteNonQuery();
+				}
+			}
+			g.refreshCustInfo = true;
+			Close();
+		}
+
+		private void BackButton_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void InitializeComponent()
+		{
+			label1 = new Label();
+			NameTB = new TextBox();
+			label2 = new Label();
+			IcoTB = new TextBox();
+			label3 = new Label();
+			DicTB = new TextBox();
+			BackButton = new Button();
+			SaveAndQuitButton = new Button();
+			SuspendLayout();
+			label1.AutoSize = true;
+			label1.Location = new Point(12, 15);
+			label1.Name = "label1";
+			label1.Text = "název";
+			NameTB.Location = new Point(70, 12);
+			NameTB.Name = "NameTB";
+			NameTB.Size = new Size(300, 20);
+			label2.AutoSize = true;
+			label2.Location = new Point(12, 41);
+			label2.Name = "label2";
+			label2.Text = "IČO";
+			IcoTB.Location = new Point(70, 38);
+			IcoTB.Name = "IcoTB";
+			IcoTB.Size = new Size(120, 20);
+			label3.AutoSize = true;
+			label3.Location = new Point(12, 67);
+			label3.Name = "label3";
+			label3.Text = "DIČ";
+			DicTB.Location = new Point(70, 64);
+			DicTB.Name = "DicTB";
+			DicTB.Size = new Size(120, 20);
+			BackButton.Location = new Point(116, 96);
+			BackButton.Name = "BackButton";
+			BackButton.Size = new Size(124, 30);
+			BackButton.Text = "Zpět";
+			BackButton.UseVisualStyleBackColor = true;
+			BackButton.Click += BackButton_Click;
+			SaveAndQuitButton.Location = new Point(246, 96);
+			SaveAndQuitButton.Name = "SaveAndQuitButton";
+			SaveAndQuitButton.Size = new Size(124, 30);
+			SaveAndQuitButton.Text = "Uložit";
+			SaveAndQuitButton.UseVisualStyleBackColor = true;
+			SaveAndQuitButton.Click += SaveAndQuitButton_Click;
+			AutoScaleDimensions = new SizeF(6f, 13f);
+			AutoScaleMode = AutoScaleMode.Font;
+			BackColor = Color.FromArgb(212, 208, 200);
+			ClientSize = new Size(384, 138);
+			Controls.Add(label1);
+			Controls.Add(NameTB);
+			Controls.Add(label2);
+			Controls.Add(IcoTB);
+			Controls.Add(label3);
+			Controls.Add(DicTB);
+			Controls.Add(BackButton);
+			Controls.Add(SaveAndQuitButton);
+			FormBorderStyle = FormBorderStyle.FixedDialog;
+			MaximizeBox = false;
+			Name = "frmCustAdd";
+			Text = "Zákazník";
+			TopMost = true;
+			Load += frmCustAdd_Load;
+			ResumeLayout(performLayout: false);
+			PerformLayout();
+		}
+	}
 }
