@@ -6,6 +6,10 @@ namespace QuabeTec
     {
         public static string ConnectionString = string.Empty;
 
+        public static string AresUrl = string.Empty;
+
+        public static string AdisUrl = string.Empty;
+
         //Hlavní formuláře
         public static Form FrmMain
         {

@@ -272,6 +272,8 @@ namespace QuabeTec
                 IniFile rsc = new IniFile(setup.Read("path", "NET_PATH") + "\\QuabeTec.ini");
 
                 g.ConnectionString = "Data Source = " + rsc.Read("Server", "SRV") + "; Initial Catalog = " + rsc.Read("db", "DB") + "; Integrated Security = True; Connect Timeout = 5;";
+                g.AresUrl = rsc.Read("url", "ARES");
+                g.AdisUrl = rsc.Read("url", "ADIS");
 
                 return true;
             }
@@ -372,7 +374,7 @@ namespace QuabeTec
             {
                 try
                 {
-                    byte[] networkSource = webClient.DownloadData($"https://wwwinfo.mfcr.cz/cgi-bin/ares/darv_std.cgi?ico=" + CurCust.currentCustomer.ICO);
+                    byte[] networkSource = webClient.DownloadData(g.AresUrl + CurCust.currentCustomer.ICO);
                     string result = Encoding.UTF8.GetString(networkSource);
 
                     XmlDocument xmlDoc = new XmlDocument();
@@ -423,13 +425,13 @@ namespace QuabeTec
             }
         }
 
-        public static void GetADISXML()
+        public static string GetADISXML()
         {
             if (CurCust.currentCustomer.DIC.Length > 1 && CurCust.currentCustomer.DIC[0] == 'C' && CurCust.currentCustomer.DIC[1] == 'Z')
                 CurCust.currentCustomer.DIC = CurCust.currentCustomer.DIC.Remove(0, 2);
 
-            string url = "https://adisrws.mfcr.cz/dpr/axis2/services/rozhraniCRPDPH.rozhraniCRPDPHSOAP?wsdl";
-            string req = "<soapenv:Envelope xmlns:soapenv=http://schemas.xmlsoap.org/soap/envelope/><soapenv:Body><StatusNespolehlivyPlatceRequest xmlns=http://adis.mfcr.cz/rozhraniCRPDPH/><dic>" + CurCust.currentCustomer.DIC + "</dic></StatusNespolehlivyPlatceRequest></soapenv:Body></soapenv:Envelope>";
+            string url = g.AdisUrl;
+            string req = "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body><StatusNespolehlivyPlatceRequest xmlns=\"http://adis.mfcr.cz/rozhraniCRPDPH/\"><dic>" + CurCust.currentCustomer.DIC + "</dic></StatusNespolehlivyPlatceRequest></soapenv:Body></soapenv:Envelope>";
 
             HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(url);
             byte[] requestBuffer = Encoding.ASCII.GetBytes(req);
@@ -442,14 +444,18 @@ namespace QuabeTec
             requestStream.Write(requestBuffer, 0, requestBuffer.Length);
             requestStream.Close();
 
-            HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
+            using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
 
             if (webResponse.StatusCode == HttpStatusCode.OK)
             {
                 Stream responseStream = webResponse.GetResponseStream();
                 string responseStr = new StreamReader(responseStream).ReadToEnd();
-            }
 
+                XmlDocument xmlDoc = new XmlDocument();
+                xmlDoc.LoadXml(responseStr);
+                return xmlDoc.SelectSingleNode("//*[local-name()='statusPlatceDPH']/@nespolehlivyPlatce")?.Value;
+            }
+            return null;
 
         }
         #endregion Customer Management

@@ -22,6 +22,10 @@ namespace QuabeTec
 
 		private TextBox DicTB;
 
+		private PictureBox AresPictureBox;
+
+		private PictureBox AdisPictureBox;
+
 		private Button BackButton;
 
 		private Button SaveAndQuitButton;
@@ -70,6 +74,22 @@ namespace QuabeTec
 			Close();
 		}
 
+		private void AresPictureBox_Click(object sender, EventArgs e)
+		{
+			string customerICO = CurCust.currentCustomer.ICO;
+			CurCust.currentCustomer.ICO = IcoTB.Text;
+			AresPictureBox.Image = Engine.GetARESXML() != null ? Properties.Resources.GreenARES : Properties.Resources.RedARES;
+			CurCust.currentCustomer.ICO = customerICO;
+		}
+
+		private void AdisPictureBox_Click(object sender, EventArgs e)
+		{
+			string customerDIC = CurCust.currentCustomer.DIC;
+			CurCust.currentCustomer.DIC = DicTB.Text;
+			AdisPictureBox.Image = Engine.GetADISXML() == "NE" ? Properties.Resources.GreenADIS : Properties.Resources.RedADIS;
+			CurCust.currentCustomer.DIC = customerDIC;
+		}
+
 		private void BackButton_Click(object sender, EventArgs e)
 		{
 			Close();
@@ -83,8 +103,12 @@ namespace QuabeTec
 			IcoTB = new TextBox();
 			label3 = new Label();
 			DicTB = new TextBox();
+			AresPictureBox = new PictureBox();
+			AdisPictureBox = new PictureBox();
 			BackButton = new Button();
 			SaveAndQuitButton = new Button();
+			((System.ComponentModel.ISupportInitialize)AresPictureBox).BeginInit();
+			((System.ComponentModel.ISupportInitialize)AdisPictureBox).BeginInit();
 			SuspendLayout();
 			label1.AutoSize = true;
 			label1.Location = new Point(12, 15);
@@ -107,6 +131,18 @@ namespace QuabeTec
 			DicTB.Location = new Point(70, 64);
 			DicTB.Name = "DicTB";
 			DicTB.Size = new Size(120, 20);
+			AresPictureBox.BorderStyle = BorderStyle.FixedSingle;
+			AresPictureBox.Cursor = Cursors.Hand;
+			AresPictureBox.Location = new Point(196, 36);
+			AresPictureBox.Name = "AresPictureBox";
+			AresPictureBox.Size = new Size(24, 24);
+			AresPictureBox.Click += AresPictureBox_Click;
+			AdisPictureBox.BorderStyle = BorderStyle.FixedSingle;
+			AdisPictureBox.Cursor = Cursors.Hand;
+			AdisPictureBox.Location = new Point(196, 62);
+			AdisPictureBox.Name = "AdisPictureBox";
+			AdisPictureBox.Size = new Size(24, 24);
+			AdisPictureBox.Click += AdisPictureBox_Click;
 			BackButton.Location = new Point(116, 96);
 			BackButton.Name = "BackButton";
 			BackButton.Size = new Size(124, 30);
@@ -129,6 +165,8 @@ namespace QuabeTec
 			Controls.Add(IcoTB);
 			Controls.Add(label3);
 			Controls.Add(DicTB);
+			Controls.Add(AresPictureBox);
+			Controls.Add(AdisPictureBox);
 			Controls.Add(BackButton);
 			Controls.Add(SaveAndQuitButton);
 			FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -137,6 +175,8 @@ namespace QuabeTec
 			Text = "Zákazník";
 			TopMost = true;
 			Load += frmCustAdd_Load;
+			((System.ComponentModel.ISupportInitialize)AresPictureBox).EndInit();
+			((System.ComponentModel.ISupportInitialize)AdisPictureBox).EndInit();
 			ResumeLayout(performLayout: false);
 			PerformLayout();
 		}

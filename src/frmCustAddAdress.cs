@@ -26,6 +26,8 @@ namespace QuabeTec
 
 		private TextBox PscTB;
 
+		private Button AresButton;
+
 		private Button BackButton;
 
 		private Button SaveAndQuitButton;
@@ -94,6 +96,18 @@ namespace QuabeTec
 			Close();
 		}
 
+		private void AresButton_Click(object sender, EventArgs e)
+		{
+			string[] adress = Engine.GetARESXML();
+			if (adress == null)
+				return;
+
+			StreetTB.Text = adress[0];
+			CityTB.Text = adress[1];
+			NumberTB.Text = adress[2];
+			PscTB.Text = adress[3];
+		}
+
 		private void BackButton_Click(object sender, EventArgs e)
 		{
 			Close();
@@ -109,6 +123,7 @@ namespace QuabeTec
 			CityTB = new TextBox();
 			label4 = new Label();
 			PscTB = new TextBox();
+			AresButton = new Button();
 			BackButton = new Button();
 			SaveAndQuitButton = new Button();
 			SuspendLayout();
@@ -140,6 +155,12 @@ namespace QuabeTec
 			PscTB.Location = new Point(100, 90);
 			PscTB.Name = "PscTB";
 			PscTB.Size = new Size(270, 20);
+			AresButton.Location = new Point(12, 116);
+			AresButton.Name = "AresButton";
+			AresButton.Size = new Size(80, 30);
+			AresButton.Text = "ARES";
+			AresButton.UseVisualStyleBackColor = true;
+			AresButton.Click += AresButton_Click;
 			BackButton.Location = new Point(116, 122);
 			BackButton.Name = "BackButton";
 			BackButton.Size = new Size(124, 30);
@@ -164,6 +185,7 @@ namespace QuabeTec
 			Controls.Add(CityTB);
 			Controls.Add(label4);
 			Controls.Add(PscTB);
+			Controls.Add(AresButton);
 			Controls.Add(BackButton);
 			Controls.Add(SaveAndQuitButton);
 			FormBorderStyle = FormBorderStyle.FixedDialog;
