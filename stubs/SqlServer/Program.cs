@@ -84,6 +84,8 @@ namespace QuabeTec.Stubs.SqlServer
             return sql;
         }
 
+        static readonly Regex FromKeyword = new Regex(@"\G(?<!\w)FROM\b", RegexOptions.IgnoreCase);
+
         /// End of a select-list expression: the next comma or FROM outside brackets and quotes.
         static int ExpressionEnd(string sql, int i)
         {
@@ -99,7 +101,7 @@ namespace QuabeTec.Stubs.SqlServer
                 {
                     if (depth-- == 0) return i;
                 }
-                else if (depth == 0 && (c == ',' || Regex.IsMatch(sql.Substring(i), @"^\bFROM\b", RegexOptions.IgnoreCase) && (i == 0 || !char.IsLetterOrDigit(sql[i - 1]))))
+                else if (depth == 0 && (c == ',' || FromKeyword.Match(sql, i).Success))
                     return i;
             }
             return i;
