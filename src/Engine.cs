@@ -470,13 +470,13 @@ namespace QuabeTec
         #region Document Management
         public static void SaveDoc(int idZak, string filePath, string fileName, string fileSize, string fileDesc)
         {
-            DirectoryInfo directory = Directory.CreateDirectory(Environment.CurrentDirectory + $"\\Repository\\{idZak}");
+            DirectoryInfo directory = Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "Repository", idZak.ToString()));
 
-            if (File.Exists(directory.FullName + "\\" + fileName))
+            if (File.Exists(Path.Combine(directory.FullName, fileName)))
                 MessageBox.Show("Soubor pro daného zákazníka již existuje.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             else
             {
-                File.Copy(filePath, directory.FullName + "\\" + fileName);
+                File.Copy(filePath, Path.Combine(directory.FullName, fileName));
 
                 using (SqlConnection con = new SqlConnection(g.ConnectionString))
                 {
@@ -501,9 +501,11 @@ namespace QuabeTec
 
         public static void OpenDoc(string fileName)
         {
-            string path =  Environment.CurrentDirectory + $"\\Repository\\{CurCust.currentCustomer.IDzak}\\{fileName}";
+            string path =  Path.Combine(Environment.CurrentDirectory, "Repository", CurCust.currentCustomer.IDzak.ToString(), fileName);
 
-            if (File.Exists(path))
+            if (File.Exists(path) && Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+            else if (File.Exists(path))
                 System.Diagnostics.Process.Start(path);
             else
                 MessageBox.Show("Soubor neexistuje.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -511,7 +513,7 @@ namespace QuabeTec
 
         public static void DeleteDoc(string fileName)
         {
-            string path = Environment.CurrentDirectory + $"\\Repository\\{CurCust.currentCustomer.IDzak}\\{fileName}";
+            string path = Path.Combine(Environment.CurrentDirectory, "Repository", CurCust.currentCustomer.IDzak.ToString(), fileName);
 
             if (File.Exists(path))
                 File.Delete(path);

@@ -129,18 +129,34 @@ namespace QuabeTec.Tests
             }
         }
 
+        /// Runs an action with a recording xdg-open first on PATH; returns the count and the first of the arguments it was started with.
+        static string[] OpenedWithRecordingXdgOpen(Action action)
+        {
+            string bin = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            string record = Path.Combine(bin, "record");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), $"#!/bin/sh\nprintf '%s\\n%s' \"$#\" \"$1\" > '{record}.tmp' && mv '{record}.tmp' '{record}'\n");
+            System.Diagnostics.Process.Start("chmod", $"+x {bin}/xdg-open").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try { Assert.Empty(Dialogs.Answer(action)); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+            for (int i = 0; i < 100 && !File.Exists(record); i++)
+                System.Threading.Thread.Sleep(50);
+            return File.ReadAllText(record).Split('\n');
+        }
+
         [Fact]
-        public void DocumentIsSavedFoundAtOpenDocsPathAndDeletedWithItsRow()
+        public void DocumentIsSavedOpenedWithXdgOpenAndDeletedWithItsRow()
         {
             using (var form = OpenCustomers())
             {
                 SelectCustomer(form, "Pivovar Dolní Lhota a.s.");
-                string fileName = "smlouva-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt";
+                string fileName = "kupní smlouva-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt";
                 string source = Path.Combine(Path.GetTempPath(), fileName);
                 File.WriteAllText(source, "Kupní smlouva");
                 Engine.SaveDoc(CurCust.currentCustomer.IDzak, source, fileName, Engine.SizeSuffix(new FileInfo(source).Length), "smlouva");
 
-                string openDocPath = Environment.CurrentDirectory + $"\\Repository\\{CurCust.currentCustomer.IDzak}\\{fileName}";
+                string openDocPath = Path.Combine(Environment.CurrentDirectory, "Repository", CurCust.currentCustomer.IDzak.ToString(), fileName);
                 Assert.Equal("Kupní smlouva", File.ReadAllText(openDocPath));
                 DataRow row = Database.Query("SELECT fileSize, filePath, fileDesc FROM o_file_repository WHERE fileName = @p0", fileName).Rows[0];
                 Assert.Equal(new object[] { "14.00 B", $"..\\Repository\\{CurCust.currentCustomer.IDzak}\\{fileName}", "smlouva" }, row.ItemArray);
@@ -149,6 +165,8 @@ namespace QuabeTec.Tests
                 Assert.Empty(Dialogs.Answer(() => Click(form, "SearchTB_TextChanged")));
                 var docs = Private.Get<DataGridView>(form, "DocDataGridView");
                 docs.CurrentCell = docs.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["soubor"].Value == fileName).Cells["soubor"];
+                Assert.Equal(new[] { "1", openDocPath }, OpenedWithRecordingXdgOpen(() => Click(form, "OpenDocButton_Click")));
+                Assert.Equal(new[] { "Soubor neexistuje." }, Dialogs.Answer(() => Engine.OpenDoc("chybí.txt")));
                 Assert.Empty(Dialogs.Answer(() => Click(form, "DeleteDocButton_Click")));
                 Assert.False(File.Exists(openDocPath));
                 Assert.Equal(0, Database.Query("SELECT UID FROM o_file_repository WHERE fileName = @p0", fileName).Rows.Count);
