@@ -391,6 +391,7 @@ namespace QuabeTec
                     XmlNodeList nodeList = xmlDoc.SelectNodes("(/are:Ares_odpovedi/are:Odpoved/are:Pocet_zaznamu)[1]", xmlNameSpace);
                     if (nodeList[0] != null && nodeList[0].InnerText == "0")
                     {
+                        ToggleHourglass(false);
                         MessageBox.Show("Pro zadané IČO nejsou v rejstříku vedeny žádné záznamy", "ARES", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return null;
                     }
@@ -440,7 +441,7 @@ namespace QuabeTec
             webRequest.ContentLength = requestBuffer.Length;
             webRequest.Method = "POST";
 
-            Stream requestStream = webRequest.GetRequestStream();
+            using Stream requestStream = webRequest.GetRequestStream();
             requestStream.Write(requestBuffer, 0, requestBuffer.Length);
             requestStream.Close();
 
@@ -448,8 +449,9 @@ namespace QuabeTec
 
             if (webResponse.StatusCode == HttpStatusCode.OK)
             {
-                Stream responseStream = webResponse.GetResponseStream();
-                string responseStr = new StreamReader(responseStream).ReadToEnd();
+                using Stream responseStream = webResponse.GetResponseStream();
+                using StreamReader responseReader = new StreamReader(responseStream);
+                string responseStr = responseReader.ReadToEnd();
 
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(responseStr);
@@ -523,7 +525,7 @@ namespace QuabeTec
 
         public static string AddDocDesc()
         {
-            var prompt = new Form { Width = 400, Height = 100, BackColor = System.Drawing.Color.FromArgb(224, 224, 224), MaximizeBox = false, FormBorderStyle = FormBorderStyle.FixedToolWindow, Text = "Přidání popisu", StartPosition = FormStartPosition.CenterScreen };
+            using var prompt = new Form { Width = 400, Height = 100, BackColor = System.Drawing.Color.FromArgb(224, 224, 224), MaximizeBox = false, FormBorderStyle = FormBorderStyle.FixedToolWindow, Text = "Přidání popisu", StartPosition = FormStartPosition.CenterScreen };
             var textL = new TextBox { Left = 20, Top = 10, Width = 350};
             var buttonOk = new Button { Text = "OK", Left = 270, Width = 100, Top = 35, DialogResult = DialogResult.OK };
             buttonOk.Click += (sender, e) => { prompt.Close(); };
@@ -536,7 +538,7 @@ namespace QuabeTec
 
         public static string EditQuantity()
         {
-            var prompt = new Form { Width = 400, Height = 100, BackColor = System.Drawing.Color.FromArgb(224, 224, 224), MaximizeBox = false, FormBorderStyle = FormBorderStyle.FixedToolWindow, Text = "Změna množství", StartPosition = FormStartPosition.CenterScreen };
+            using var prompt = new Form { Width = 400, Height = 100, BackColor = System.Drawing.Color.FromArgb(224, 224, 224), MaximizeBox = false, FormBorderStyle = FormBorderStyle.FixedToolWindow, Text = "Změna množství", StartPosition = FormStartPosition.CenterScreen };
             var textL = new TextBox { Left = 20, Top = 10, Width = 350 };
             var buttonOk = new Button { Text = "OK", Left = 270, Width = 100, Top = 35, DialogResult = DialogResult.OK };
             buttonOk.Click += (sender, e) => { prompt.Close(); };

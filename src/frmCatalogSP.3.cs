@@ -102,7 +102,7 @@ namespace QuabeTec
 			{
 				MessageBox.Show("Tento uživatel nemůže editovat záznamy v katalogu.", "Nedostatečné oprávnění", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
-			else
+			else if (!turnOn || currentIDkat != 0 || LogUser.loggedUser.KatAdd) // a new record (id 0) also needs the add right
 			{
 				switch (type)
 				{

@@ -329,7 +329,8 @@ namespace QuabeTec
 
         private void DeleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(new Form { TopMost = true }, $@"Přejete si smazat zvolený záznam? {currentIDkat}", "Smazat", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            using Form owner = new Form { TopMost = true };
+            DialogResult result = MessageBox.Show(owner, $@"Přejete si smazat zvolený záznam? {currentIDkat}", "Smazat", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
                 using (SqlConnection connection = new SqlConnection(g.ConnectionString))

@@ -88,9 +88,10 @@ namespace QuabeTec
 					LastChangeLabel.Text = dataTable.Rows[0][5].ToString();
 					conn.Close();
 				}
-				catch
+				catch (Exception ex)
 				{
-					MessageBox.Show("Spojení se serverem nebylo navázáno", "Server not reached", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show("Spojení se serverem nebylo navázáno\n\n" + ex, "Server not reached", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					Close(); // a save from an unloaded form would change nothing
 				}
 			}
 		}

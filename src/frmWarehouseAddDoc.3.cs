@@ -10,7 +10,7 @@ public partial class frmWarehouseAddDoc : Form
     {
         if (IsPriceZero())
         {
-            Form f = new Form() { TopMost = true };
+            using Form f = new Form() { TopMost = true };
             DialogResult res = MessageBox.Show(f, "Vaše položka má nulovou cenu.\nPřejete si pokračovat?", "Nulová cena", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             if (res != DialogResult.Yes)

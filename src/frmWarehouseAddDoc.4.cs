@@ -459,9 +459,8 @@ namespace QuabeTec
             try
             {
                 int new_qnt = Convert.ToInt32(Engine.EditQuantity());
-                int old_qnt = CatalogItem.catalogItems[AddToDocDataGridView.CurrentCell.RowIndex].Quantity;
                 CatalogItem.catalogItems[AddToDocDataGridView.CurrentCell.RowIndex].Quantity = new_qnt;
-                CatalogItem.catalogItems[AddToDocDataGridView.CurrentCell.RowIndex].TotalPrice = Convert.ToInt32(CatalogItem.catalogItems[AddToDocDataGridView.CurrentCell.RowIndex].Quantity * (CatalogItem.catalogItems[AddToDocDataGridView.CurrentCell.RowIndex].TotalPrice / old_qnt));
+                CatalogItem.catalogItems[AddToDocDataGridView.CurrentCell.RowIndex].TotalPrice = Math.Round(CatalogItem.catalogItems[AddToDocDataGridView.CurrentCell.RowIndex].Quantity * CatalogItem.catalogItems[AddToDocDataGridView.CurrentCell.RowIndex].PcPrice, 2);
                 UpdateAddToDocDGV();
             }
             catch (Exception)
@@ -479,7 +478,8 @@ namespace QuabeTec
                     MessageBox.Show("Nelze odstranit položku z prázdného seznamu", "Prázdný seznam", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 else
                 {
-                    DialogResult res_warn = MessageBox.Show(new Form() { TopMost = true }, "Přejete si odebrat zvolený záznam?", "Smazat", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    using Form owner = new Form() { TopMost = true };
+                    DialogResult res_warn = MessageBox.Show(owner, "Přejete si odebrat zvolený záznam?", "Smazat", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (res_warn == DialogResult.Yes)
                     {
                         CatalogItem.catalogItems.RemoveAt(AddToDocDataGridView.CurrentCell.RowIndex);

@@ -527,6 +527,12 @@ namespace QuabeTec
             }
             else
             {
+                DataGridView[] catalogs = { CatalogZatkyDataGridView, CatalogKonZatkyDataGridView, CatalogBarTopZatkyDataGridView, CatalogKapsleDataGridView, CatalogSroubUzaveryDataGridView, CatalogVyvrtkyDataGridView, CatalogOstatniDataGridView, CatalogEnologieDataGridView };
+                if (catalogs[currentTab - 1].Rows.Count == 0) // nothing to pick on the shown tab (e.g. the filter matched nothing)
+                {
+                    MessageBox.Show("Nevybrali jste žádnou položku", "Žádné položky", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 if (HasDuplicate()) return;
                 AddToCatalogItemsList();
                 UpdateAddToDocDGV();

@@ -140,5 +140,25 @@ namespace QuabeTec.Tests
                 Assert.False(Private.Get<Button>(form, "ZatkySaveButton").Visible);
             }
         }
+
+        [Fact]
+        public void UserWithEditButNoAddRightOpensNoNewItem()
+        {
+            string password = "edit" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Database.Connect();
+            Database.Query("INSERT INTO o_users (nam, pas, u1, u35, u37) VALUES (dbo.fn_CodeString(N'Editor'), dbo.fn_CodeString(@p0), 1, 1, 1)", password);
+            using (var form = OpenCatalog(password))
+            {
+                Assert.Equal(new[] { "Tento uživatel nemůže přidávat záznamy do katalogu." }, Dialogs.Answer(() => Click(form, "ZatkyAddButton_Click")));
+                Assert.False(Private.Get<Button>(form, "ZatkySaveButton").Visible);
+                // the record id stays 0 after the refused add: editing it would insert a new record too
+                Assert.Empty(Dialogs.Answer(() => Click(form, "ZatkyEditButton_Click")));
+                Assert.False(Private.Get<Button>(form, "ZatkySaveButton").Visible);
+
+                Select(Private.Get<DataGridView>(form, "ZatkyDataGridView"), "Korková zátka technická");
+                Assert.Empty(Dialogs.Answer(() => Click(form, "ZatkyEditButton_Click")));
+                Assert.True(Private.Get<Button>(form, "ZatkySaveButton").Visible);
+            }
+        }
     }
 }

@@ -93,6 +93,41 @@ namespace QuabeTec.Tests
         }
 
         [Fact]
+        public void QuantityChangeKeepsThePiecePriceAfterAFractionalPriceAndAZeroQuantity()
+        {
+            using (var form = OpenNewDocument())
+            {
+                Pick(form, "ZatkyButton_Click", "CatalogZatkyDataGridView", "Korková zátka přírodní");
+                Private.Get<NumericUpDown>(form, "QuantityNumericUpDown").Value = 3;
+                Assert.Empty(Dialogs.Answer(() => Click(form, "ConfirmQuantityButton_Click")));
+                var doc = Private.Get<DataGridView>(form, "AddToDocDataGridView");
+                doc.CurrentCell = doc.Rows[0].Cells[3];
+                foreach (var (input, total) in new[] { ("5", 62.5), ("0", 0.0), ("2", 25.0) })
+                {
+                    Assert.Equal(new[] { "Změna množství" }, Dialogs.Answer(() => Private.Call(form, "AddToDocDataGridView_CellDoubleClick", form, new DataGridViewCellEventArgs(3, 0)), input: input));
+                    Assert.Equal(int.Parse(input), CatalogItem.catalogItems.Single().Quantity);
+                    Assert.Equal(total, CatalogItem.catalogItems.Single().TotalPrice);
+                }
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AddingFromATabThatTheFilterLeftEmptyIsRefused()
+        {
+            using (var form = OpenNewDocument())
+            {
+                Private.Get<TextBox>(form, "SearchTB").Text = "nic takového";
+                Assert.Empty(Dialogs.Answer(() => Click(form, "RefreshButton_Click")));
+                Assert.Equal(0, Private.Get<DataGridView>(form, "CatalogZatkyDataGridView").Rows.Count);
+                Private.Get<NumericUpDown>(form, "QuantityNumericUpDown").Value = 3;
+                Assert.Equal(new[] { "Nevybrali jste žádnou položku" }, Dialogs.Answer(() => Click(form, "ConfirmQuantityButton_Click")));
+                Assert.Empty(CatalogItem.catalogItems);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ZeroQuantityDuplicateZeroPriceAndEmptyConfirmAreRefused()
         {
             using (var form = OpenNewDocument())
