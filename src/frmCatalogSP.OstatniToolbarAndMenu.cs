@@ -8,22 +8,6 @@ namespace QuabeTec
 {
     public partial class frmCatalogSP : Form
     {
-        private void EnologieDataGridView_SelectionChanged(object sender, EventArgs e)
-        {
-            if (currentEditMode != 0)
-                ToggleEditModeForSidePanel(false, 8);
-
-            if (EnologieDataGridView.CurrentRow != null && EnologieDataGridView.Visible)
-                currentIDkat = Convert.ToInt32(EnologieDataGridView.CurrentRow.Cells["IDkat"].Value);
-
-            IDkatLabel.Text = currentIDkat.ToString();
-            FillTheSidePanel(8);
-        }
-
-        private void EnologieDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            ToggleEditModeForSidePanel(true, 8);
-        }
         private void OstatniSaveButton_Click(object sender, EventArgs e)
         {
             if (currentIDkat == 0)
