@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace QuabeTec
 {
-    public class g
+    public class AppState
     {
         public static string ConnectionString = string.Empty;
 

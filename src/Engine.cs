@@ -21,19 +21,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmMain = mainForm;
+                    AppState.FrmMain = mainForm;
                     mainForm.Show();
                 }
                 catch
                 {
                     frmMain mainFormNew = new frmMain();
-                    g.FrmMain = mainFormNew;
+                    AppState.FrmMain = mainFormNew;
                     mainFormNew.Show();
                 }
             }
             else
             {
-                g.FrmMain = mainForm;
+                AppState.FrmMain = mainForm;
                 mainForm.BringToFront();
             }
 
@@ -46,19 +46,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmLogin = loginForm;
+                    AppState.FrmLogin = loginForm;
                     loginForm.Show();
                 }
                 catch
                 {
                     frmLogin loginFormNew = new frmLogin();
-                    g.FrmLogin = loginFormNew;
+                    AppState.FrmLogin = loginFormNew;
                     loginFormNew.Show();
                 }
             }
             else
             {
-                g.FrmLogin = loginForm;
+                AppState.FrmLogin = loginForm;
                 loginForm.BringToFront();
             }
         }
@@ -71,19 +71,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmCustMain = customersForm;
+                    AppState.FrmCustMain = customersForm;
                     customersForm.Show();
                 }
                 catch
                 {
                     frmCustMain customersFormNew = new frmCustMain();
-                    g.FrmCustMain = customersFormNew;
+                    AppState.FrmCustMain = customersFormNew;
                     customersFormNew.Show();
                 }
             }
             else
             {
-                g.FrmCustMain = customersForm;
+                AppState.FrmCustMain = customersForm;
                 customersForm.BringToFront();
             }
 
@@ -97,19 +97,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmCustAdd = customersForm;
+                    AppState.FrmCustAdd = customersForm;
                     customersForm.Show();
                 }
                 catch
                 {
                     frmCustAdd customersFormNew = new frmCustAdd();
-                    g.FrmCustAdd = customersFormNew;
+                    AppState.FrmCustAdd = customersFormNew;
                     customersFormNew.Show();
                 }
             }
             else
             {
-                g.FrmCustAdd = customersForm;
+                AppState.FrmCustAdd = customersForm;
                 customersForm.BringToFront();
             }
         }
@@ -122,19 +122,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmCustAddAdress = customersForm;
+                    AppState.FrmCustAddAdress = customersForm;
                     customersForm.Show();
                 }
                 catch
                 {
                     frmCustAddAdress customersFormNew = new frmCustAddAdress();
-                    g.FrmCustAddAdress = customersFormNew;
+                    AppState.FrmCustAddAdress = customersFormNew;
                     customersFormNew.Show();
                 }
             }
             else
             {
-                g.FrmCustAddAdress = customersForm;
+                AppState.FrmCustAddAdress = customersForm;
                 customersForm.BringToFront();
             }
         }
@@ -147,19 +147,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmCustAddContact = customersForm;
+                    AppState.FrmCustAddContact = customersForm;
                     customersForm.Show();
                 }
                 catch
                 {
                     frmCustAddContact customersFormNew = new frmCustAddContact();
-                    g.FrmCustAddContact = customersFormNew;
+                    AppState.FrmCustAddContact = customersFormNew;
                     customersFormNew.Show();
                 }
             }
             else
             {
-                g.FrmCustAddContact = customersForm;
+                AppState.FrmCustAddContact = customersForm;
                 customersForm.BringToFront();
             }
         }
@@ -171,19 +171,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmCustAddNote = customersForm;
+                    AppState.FrmCustAddNote = customersForm;
                     customersForm.Show();
                 }
                 catch
                 {
                     frmCustAddNote customersFormNew = new frmCustAddNote();
-                    g.FrmCustAddNote = customersFormNew;
+                    AppState.FrmCustAddNote = customersFormNew;
                     customersFormNew.Show();
                 }
             }
             else
             {
-                g.FrmCustAddNote = customersForm;
+                AppState.FrmCustAddNote = customersForm;
                 customersForm.BringToFront();
             }
         }
@@ -196,19 +196,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmCatalogSP = catalogSPForm;
+                    AppState.FrmCatalogSP = catalogSPForm;
                     catalogSPForm.Show();
                 }
                 catch
                 {
                     frmCatalogSP customersFormNew = new frmCatalogSP();
-                    g.FrmCatalogSP = customersFormNew;
+                    AppState.FrmCatalogSP = customersFormNew;
                     customersFormNew.Show();
                 }
             }
             else
             {
-                g.FrmCatalogSP = catalogSPForm;
+                AppState.FrmCatalogSP = catalogSPForm;
                 catalogSPForm.BringToFront();
             }
         }
@@ -221,19 +221,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmWarehouseManagement = warehouseMgmtForm;
+                    AppState.FrmWarehouseManagement = warehouseMgmtForm;
                     warehouseMgmtForm.Show();
                 }
                 catch
                 {
                     frmWarehouseManagement warehouseMgmtNew = new frmWarehouseManagement();
-                    g.FrmWarehouseManagement = warehouseMgmtNew;
+                    AppState.FrmWarehouseManagement = warehouseMgmtNew;
                     warehouseMgmtNew.Show();
                 }
             }
             else
             {
-                g.FrmWarehouseManagement = warehouseMgmtForm;
+                AppState.FrmWarehouseManagement = warehouseMgmtForm;
                 warehouseMgmtForm.BringToFront();
             }
         }
@@ -246,19 +246,19 @@ namespace QuabeTec
             {
                 try
                 {
-                    g.FrmWarehouseAddDoc = warehouseAddDocForm;
+                    AppState.FrmWarehouseAddDoc = warehouseAddDocForm;
                     warehouseAddDocForm.Show();
                 }
                 catch
                 {
                     frmWarehouseAddDoc warehouseAddDocNew = new frmWarehouseAddDoc();
-                    g.FrmWarehouseAddDoc = warehouseAddDocNew;
+                    AppState.FrmWarehouseAddDoc = warehouseAddDocNew;
                     warehouseAddDocNew.Show();
                 }
             }
             else
             {
-                g.FrmWarehouseAddDoc = warehouseAddDocForm;
+                AppState.FrmWarehouseAddDoc = warehouseAddDocForm;
                 warehouseAddDocForm.BringToFront();
             }
         }
@@ -271,9 +271,9 @@ namespace QuabeTec
                 IniFile setup = new IniFile(setupLoc == null ? "" : setupLoc);
                 IniFile rsc = new IniFile(setup.Read("path", "NET_PATH") + "\\QuabeTec.ini");
 
-                g.ConnectionString = "Data Source = " + rsc.Read("Server", "SRV") + "; Initial Catalog = " + rsc.Read("db", "DB") + "; Integrated Security = True; Connect Timeout = 5;";
-                g.AresUrl = rsc.Read("url", "ARES");
-                g.AdisUrl = rsc.Read("url", "ADIS");
+                AppState.ConnectionString = "Data Source = " + rsc.Read("Server", "SRV") + "; Initial Catalog = " + rsc.Read("db", "DB") + "; Integrated Security = True; Connect Timeout = 5;";
+                AppState.AresUrl = rsc.Read("url", "ARES");
+                AppState.AdisUrl = rsc.Read("url", "ADIS");
 
                 return true;
             }
@@ -311,7 +311,7 @@ namespace QuabeTec
         #region Combo Management
         public static void CallCiselnikyForCombobox(ComboBox comboBox, int IDciselnikTyp)
         {
-            using (SqlConnection con = new SqlConnection(g.ConnectionString))
+            using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
             {
                 try
                 {
@@ -374,7 +374,7 @@ namespace QuabeTec
             {
                 try
                 {
-                    byte[] networkSource = webClient.DownloadData(g.AresUrl + CurCust.currentCustomer.ICO);
+                    byte[] networkSource = webClient.DownloadData(AppState.AresUrl + CurCust.currentCustomer.ICO);
                     string result = Encoding.UTF8.GetString(networkSource);
 
                     XmlDocument xmlDoc = new XmlDocument();
@@ -431,7 +431,7 @@ namespace QuabeTec
             if (CurCust.currentCustomer.DIC.Length > 1 && CurCust.currentCustomer.DIC[0] == 'C' && CurCust.currentCustomer.DIC[1] == 'Z')
                 CurCust.currentCustomer.DIC = CurCust.currentCustomer.DIC.Remove(0, 2);
 
-            string url = g.AdisUrl;
+            string url = AppState.AdisUrl;
             string req = "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body><StatusNespolehlivyPlatceRequest xmlns=\"http://adis.mfcr.cz/rozhraniCRPDPH/\"><dic>" + CurCust.currentCustomer.DIC + "</dic></StatusNespolehlivyPlatceRequest></soapenv:Body></soapenv:Envelope>";
 
             HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(url);
@@ -480,7 +480,7 @@ namespace QuabeTec
             {
                 File.Copy(filePath, Path.Combine(directory.FullName, fileName));
 
-                using (SqlConnection con = new SqlConnection(g.ConnectionString))
+                using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
                 {
                     con.Open();
 

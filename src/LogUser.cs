@@ -69,7 +69,7 @@ namespace QuabeTec
 
         public static bool VerifyUser(string pass)
         {
-            using (SqlConnection conn = new SqlConnection(g.ConnectionString))
+            using (SqlConnection conn = new SqlConnection(AppState.ConnectionString))
             {
                 try
                 {

@@ -15,8 +15,8 @@ namespace QuabeTec
             if (!Engine.IniSolver(args.Length > 0 ? args[0] : null))
                 return;
 
-            g.FrmLogin = frmLogin.GetInstance();
-            Application.Run(g.FrmLogin);
+            AppState.FrmLogin = frmLogin.GetInstance();
+            Application.Run(AppState.FrmLogin);
         }
     }
 }

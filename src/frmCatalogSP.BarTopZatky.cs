@@ -10,7 +10,7 @@ namespace QuabeTec
         {
             if (currentIDkat == 0)
             {
-                using (SqlConnection insertCon = new SqlConnection(g.ConnectionString))
+                using (SqlConnection insertCon = new SqlConnection(AppState.ConnectionString))
                 {
                     insertCon.Open();
                     string sqlInsert = "INSERT INTO o_katalog(typ, nazev, katcis, rozmer_1, rozmer_2, rozmer_3, rozmer_4, ciselnik_1, ciselnik_2, cena, mena, pozn, create_by) VALUES(@typ, @nazev, @katcis, @rozmer_1, @rozmer_2, @rozmer_3, @rozmer_4, @ciselnik_1, @ciselnik_2, @cena, @mena, @pozn, @create_by)";
@@ -35,7 +35,7 @@ namespace QuabeTec
             }
             else
             {
-                using (SqlConnection updateCon = new SqlConnection(g.ConnectionString))
+                using (SqlConnection updateCon = new SqlConnection(AppState.ConnectionString))
                 {
                     updateCon.Open();
                     string sqlUpdate = "UPDATE o_katalog SET nazev = @nazev, katcis = @katcis, rozmer_1 = @rozmer_1, rozmer_2 = @rozmer_2, rozmer_3 = @rozmer_3, rozmer_4 = @rozmer_4, ciselnik_1 = @ciselnik_1, ciselnik_2 = @ciselnik_2, cena = @cena, mena = @mena, pozn = @pozn, change_by = @change_by WHERE IDkat = @IDkat";

@@ -342,7 +342,7 @@ namespace QuabeTec
 		{
 			if (currentIDkat == 0)
 			{
-				using (SqlConnection sqlConnection = new SqlConnection(g.ConnectionString))
+				using (SqlConnection sqlConnection = new SqlConnection(AppState.ConnectionString))
 				{
 					sqlConnection.Open();
 					string query = "INSERT INTO o_katalog(typ, nazev, katcis, rozmer_1, rozmer_2, ciselnik_1, ciselnik_2, cena, mena, pozn, create_by) VALUES(@typ, @nazev, @katcis, @rozmer_1, @rozmer_2, @ciselnik_1, @ciselnik_2, @cena, @mena, @pozn, @create_by)";
@@ -365,7 +365,7 @@ namespace QuabeTec
 			}
 			else
 			{
-				using (SqlConnection sqlConnection2 = new SqlConnection(g.ConnectionString))
+				using (SqlConnection sqlConnection2 = new SqlConnection(AppState.ConnectionString))
 				{
 					sqlConnection2.Open();
 					string query2 = "UPDATE o_katalog SET nazev = @nazev, katcis = @katcis, rozmer_1 = @rozmer_1, rozmer_2 = @rozmer_2, ciselnik_1 = @ciselnik_1, ciselnik_2 = @ciselnik_2, cena = @cena, mena = @mena, pozn = @pozn, change_by = @change_by WHERE IDkat = @IDkat";

@@ -12,7 +12,7 @@ namespace QuabeTec
         {
             if (currentIDkat == 0)
             {
-                using (SqlConnection conn = new SqlConnection(g.ConnectionString))
+                using (SqlConnection conn = new SqlConnection(AppState.ConnectionString))
                 {
                     conn.Open();
                     string query = "INSERT INTO o_katalog(typ, nazev, katcis, rozmer_1, rozmer_2, ciselnik_1, cena, mena, pozn, create_by) " +
@@ -35,7 +35,7 @@ namespace QuabeTec
             }
             else
             {
-                using (SqlConnection conn = new SqlConnection(g.ConnectionString))
+                using (SqlConnection conn = new SqlConnection(AppState.ConnectionString))
                 {
                     conn.Open();
                     string query = "UPDATE o_katalog SET nazev = @nazev, katcis = @katcis, rozmer_1 = @rozmer_1, " +
@@ -98,7 +98,7 @@ namespace QuabeTec
         {
             if(currentIDkat == 0)
             {
-                using (SqlConnection conn = new SqlConnection(g.ConnectionString))
+                using (SqlConnection conn = new SqlConnection(AppState.ConnectionString))
                 {
                     conn.Open();
                     string query = "INSERT INTO o_katalog(typ, nazev, katcis, rozmer_1, rozmer_2, ciselnik_1, ciselnik_2, cena, mena, pozn, create_by) " +
@@ -122,7 +122,7 @@ namespace QuabeTec
             }
             else
             {
-                using (SqlConnection conn = new SqlConnection(g.ConnectionString))
+                using (SqlConnection conn = new SqlConnection(AppState.ConnectionString))
                 {
                     conn.Open();
                     string query = "UPDATE o_katalog SET nazev = @nazev, katcis = @katcis, rozmer_1 = @rozmer_1, rozmer_2 = @rozmer_2, ciselnik_1 = @ciselnik_1, ciselnik_2 = @ciselnik_2, " +

@@ -10,7 +10,7 @@ namespace QuabeTec
         {
             if (currentIDkat == 0)
             {
-                using (var cn = new SqlConnection(g.ConnectionString))
+                using (var cn = new SqlConnection(AppState.ConnectionString))
                 {
                     cn.Open();
                     string insert = "INSERT INTO o_katalog(" +
@@ -39,7 +39,7 @@ namespace QuabeTec
             }
             else
             {
-                using (var cn = new SqlConnection(g.ConnectionString))
+                using (var cn = new SqlConnection(AppState.ConnectionString))
                 {
                     cn.Open();
                     string update = "UPDATE o_katalog SET " +

@@ -12,7 +12,7 @@ namespace QuabeTec
         {
             if (currentIDkat == 0)
             {
-                using (SqlConnection connection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection connection = new SqlConnection(AppState.ConnectionString))
                 {
                     connection.Open();
                     string query = "INSERT INTO o_katalog(typ, nazev, katcis, ciselnik_1, ciselnik_2, cena, mena, pozn, create_by) " +
@@ -37,7 +37,7 @@ namespace QuabeTec
             }
             else
             {
-                using (SqlConnection connection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection connection = new SqlConnection(AppState.ConnectionString))
                 {
                     connection.Open();
                     string query = "UPDATE o_katalog SET nazev = @nazev, katcis = @katcis, ciselnik_1 = @ciselnik_1, ciselnik_2 = @ciselnik_2, cena = @cena, mena = @mena, pozn = @pozn, change_by = @change_by " +
@@ -317,7 +317,7 @@ namespace QuabeTec
             DialogResult result = MessageBox.Show(owner, $@"Přejete si smazat zvolený záznam? {currentIDkat}", "Smazat", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
-                using (SqlConnection connection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection connection = new SqlConnection(AppState.ConnectionString))
                 {
                     connection.Open();
                     string query = "UPDATE o_katalog SET visible = @visible, delete_by = @delete_by " +

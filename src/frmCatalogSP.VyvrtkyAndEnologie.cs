@@ -13,7 +13,7 @@ namespace QuabeTec
         {
             if (currentIDkat == 0) // New record
             {
-                using (SqlConnection cn = new SqlConnection(g.ConnectionString))
+                using (SqlConnection cn = new SqlConnection(AppState.ConnectionString))
                 {
                     cn.Open();
 
@@ -37,7 +37,7 @@ namespace QuabeTec
             }
             else // Existing record
             {
-                using (SqlConnection cn = new SqlConnection(g.ConnectionString))
+                using (SqlConnection cn = new SqlConnection(AppState.ConnectionString))
                 {
                     cn.Open();
 
@@ -100,7 +100,7 @@ namespace QuabeTec
         {
             if (currentIDkat == 0) // New record
             {
-                using (SqlConnection cn = new SqlConnection(g.ConnectionString))
+                using (SqlConnection cn = new SqlConnection(AppState.ConnectionString))
                 {
                     cn.Open();
 
@@ -124,7 +124,7 @@ namespace QuabeTec
             }
             else // Existing record
             {
-                using (SqlConnection cn = new SqlConnection(g.ConnectionString))
+                using (SqlConnection cn = new SqlConnection(AppState.ConnectionString))
                 {
                     cn.Open();
 

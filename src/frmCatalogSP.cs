@@ -300,7 +300,7 @@ namespace QuabeTec
             }
             strSQLVyhledej += "ORDER BY nazev";
 
-            using (SqlConnection cnn3 = new SqlConnection(g.ConnectionString))
+            using (SqlConnection cnn3 = new SqlConnection(AppState.ConnectionString))
             {
 
                 #region
@@ -348,7 +348,7 @@ namespace QuabeTec
             }
             strSQLVyhledej += "ORDER BY nazev";
 
-            using (SqlConnection cnn3 = new SqlConnection(g.ConnectionString))
+            using (SqlConnection cnn3 = new SqlConnection(AppState.ConnectionString))
             {
 
                 #region
@@ -399,7 +399,7 @@ namespace QuabeTec
             }
             strSQLVyhledej += "ORDER BY nazev";
 
-            using (SqlConnection cnn3 = new SqlConnection(g.ConnectionString))
+            using (SqlConnection cnn3 = new SqlConnection(AppState.ConnectionString))
             {
 
                 #region
@@ -447,7 +447,7 @@ namespace QuabeTec
             }
             strSQLVyhledej += "ORDER BY nazev";
 
-            using (SqlConnection cnn3 = new SqlConnection(g.ConnectionString))
+            using (SqlConnection cnn3 = new SqlConnection(AppState.ConnectionString))
             {
 
                 #region
@@ -494,7 +494,7 @@ namespace QuabeTec
             }
             strSQLVyhledej += "ORDER BY nazev";
 
-            using (SqlConnection cnn3 = new SqlConnection(g.ConnectionString))
+            using (SqlConnection cnn3 = new SqlConnection(AppState.ConnectionString))
             {
 
                 #region
@@ -539,7 +539,7 @@ namespace QuabeTec
             }
             strSQLVyhledej += "ORDER BY nazev";
 
-            using (SqlConnection cnn3 = new SqlConnection(g.ConnectionString))
+            using (SqlConnection cnn3 = new SqlConnection(AppState.ConnectionString))
             {
 
                 #region
@@ -586,7 +586,7 @@ namespace QuabeTec
             }
             strSQLVyhledej += "ORDER BY nazev";
 
-            using (SqlConnection cnn3 = new SqlConnection(g.ConnectionString))
+            using (SqlConnection cnn3 = new SqlConnection(AppState.ConnectionString))
             {
 
                 #region
@@ -631,7 +631,7 @@ namespace QuabeTec
             }
             strSQLVyhledej += "ORDER BY nazev";
 
-            using (SqlConnection cnn3 = new SqlConnection(g.ConnectionString))
+            using (SqlConnection cnn3 = new SqlConnection(AppState.ConnectionString))
             {
 
                 #region

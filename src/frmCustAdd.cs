@@ -44,7 +44,7 @@ namespace QuabeTec
 
 		private void frmCustAdd_Load(object sender, EventArgs e)
 		{
-			if (g.newCutomer)
+			if (AppState.newCutomer)
 				return;
 
 			NameTB.Text = CurCust.currentCustomer.CustName;
@@ -54,10 +54,10 @@ namespace QuabeTec
 
 		private void SaveAndQuitButton_Click(object sender, EventArgs e)
 		{
-			using (var conn = new SqlConnection(g.ConnectionString))
+			using (var conn = new SqlConnection(AppState.ConnectionString))
 			{
 				conn.Open();
-				var strSQL = g.newCutomer
+				var strSQL = AppState.newCutomer
 					? "INSERT INTO o_zak(nazev, ico, dic, create_by) VALUES(@nazev, @ico, @dic, @by)"
 					: "UPDATE o_zak SET nazev = @nazev, ico = @ico, dic = @dic, change_by = @by WHERE IDzak = @IDzak";
 				using (var command = new SqlCommand(strSQL, conn))
@@ -70,7 +70,7 @@ namespace QuabeTec
 					command.ExecuteNonQuery();
 				}
 			}
-			g.refreshCustInfo = true;
+			AppState.refreshCustInfo = true;
 			Close();
 		}
 

@@ -49,7 +49,7 @@ namespace QuabeTec
 			if (CurCust.currentCustomer.AdressUID == 0)
 				return;
 
-			using (var conn = new SqlConnection(g.ConnectionString))
+			using (var conn = new SqlConnection(AppState.ConnectionString))
 			{
 				try
 				{
@@ -75,7 +75,7 @@ namespace QuabeTec
 
 		private void SaveAndQuitButton_Click(object sender, EventArgs e)
 		{
-			using (var conn = new SqlConnection(g.ConnectionString))
+			using (var conn = new SqlConnection(AppState.ConnectionString))
 			{
 				conn.Open();
 				var strSQL = CurCust.currentCustomer.AdressUID == 0
@@ -93,7 +93,7 @@ namespace QuabeTec
 					command.ExecuteNonQuery();
 				}
 			}
-			g.refreshCustInfo = true;
+			AppState.refreshCustInfo = true;
 			Close();
 		}
 

@@ -43,7 +43,7 @@ namespace QuabeTec
 			if (CurCust.currentCustomer.IDzakCont == 0)
 				return;
 
-			using (var conn = new SqlConnection(g.ConnectionString))
+			using (var conn = new SqlConnection(AppState.ConnectionString))
 			{
 				try
 				{
@@ -68,7 +68,7 @@ namespace QuabeTec
 
 		private void SaveAndQuitButton_Click(object sender, EventArgs e)
 		{
-			using (var conn = new SqlConnection(g.ConnectionString))
+			using (var conn = new SqlConnection(AppState.ConnectionString))
 			{
 				conn.Open();
 				var strSQL = CurCust.currentCustomer.IDzakCont == 0
@@ -85,7 +85,7 @@ namespace QuabeTec
 					command.ExecuteNonQuery();
 				}
 			}
-			g.refreshCustInfo = true;
+			AppState.refreshCustInfo = true;
 			Close();
 		}
 

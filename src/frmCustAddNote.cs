@@ -68,7 +68,7 @@ namespace QuabeTec
 			if (CurCust.currentCustomer.NoteUID == 0)
 				return;
 
-			using (var conn = new SqlConnection(g.ConnectionString))
+			using (var conn = new SqlConnection(AppState.ConnectionString))
 			{
 				try
 				{
@@ -105,7 +105,7 @@ namespace QuabeTec
 		{
 			if (CurCust.currentCustomer.NoteUID == 0)
 			{
-				using (var conn = new SqlConnection(g.ConnectionString))
+				using (var conn = new SqlConnection(AppState.ConnectionString))
 				{
 					conn.Open();
 					var strSQL = "INSERT INTO o_zak_pozn(IDzak, pozn, type, create_by) VALUES(@IDzak, @pozn, @type, @create_by)";
@@ -124,7 +124,7 @@ namespace QuabeTec
 			}
 			else
 			{
-				using (SqlConnection conn = new SqlConnection(g.ConnectionString))
+				using (SqlConnection conn = new SqlConnection(AppState.ConnectionString))
 				{
 					conn.Open();
 					var strSQL = "UPDATE o_zak_pozn SET pozn = @pozn, type = @type, change_by = @change_by WHERE UID = @UID";
@@ -141,7 +141,7 @@ namespace QuabeTec
 					}
 				}
 			}
-			g.refreshCustInfo = true;
+			AppState.refreshCustInfo = true;
 			Close();
 		}
 

@@ -60,7 +60,7 @@ namespace QuabeTec
             string sql = "SELECT IDzak, nazev AS 'název', ico AS 'IČO', dic AS 'DIČ', create_by AS 'vytvořil/a', change_by AS 'změnil/a' " +
                          "FROM o_zak WHERE (nazev LIKE @search OR ico LIKE @search) ORDER BY nazev";
 
-            using (SqlConnection con = new SqlConnection(g.ConnectionString))
+            using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
             {
                 try
                 {
@@ -95,7 +95,7 @@ namespace QuabeTec
 
         private void FillDetail(DataGridView dataGridView, string sql)
         {
-            using (SqlConnection con = new SqlConnection(g.ConnectionString))
+            using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
             {
                 try
                 {
@@ -141,23 +141,23 @@ namespace QuabeTec
 
         private void RefreshTimer_Tick(object sender, EventArgs e)
         {
-            if (g.refreshCustInfo)
+            if (AppState.refreshCustInfo)
             {
-                g.refreshCustInfo = false;
+                AppState.refreshCustInfo = false;
                 CallDB();
             }
         }
 
         private void NewCustButton_Click(object sender, EventArgs e)
         {
-            g.newCutomer = true;
+            AppState.newCutomer = true;
             Engine.frmCustAddShow();
         }
 
         private void EditCustButton_Click(object sender, EventArgs e)
         {
             if (CurCust.currentCustomer.IDzak == 0) return;
-            g.newCutomer = false;
+            AppState.newCutomer = false;
             Engine.frmCustAddShow();
         }
 
@@ -228,7 +228,7 @@ namespace QuabeTec
             CurCust.currentCustomer.DocUID = Convert.ToInt32(DocDataGridView.CurrentRow.Cells["UID"].Value);
             Engine.DeleteDoc(Convert.ToString(DocDataGridView.CurrentRow.Cells["soubor"].Value));
 
-            using (SqlConnection con = new SqlConnection(g.ConnectionString))
+            using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
             {
                 con.Open();
                 using (SqlCommand cmd = new SqlCommand("DELETE FROM o_file_repository WHERE UID = @UID", con))

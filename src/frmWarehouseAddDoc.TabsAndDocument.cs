@@ -412,7 +412,7 @@ namespace QuabeTec
             {
                 int head_id = 0;
 
-                using (SqlConnection con = new SqlConnection(g.ConnectionString))
+                using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
                 {
                     con.Open();
                     string t = "INSERT INTO o_katalog_sklad_head(shead_num, shead_desc, storno, create_by) OUTPUT inserted.IDshead VALUES(@shead_num, @shead_desc, @storno, @create_by)";
@@ -431,7 +431,7 @@ namespace QuabeTec
 
                 foreach (DataGridViewRow item in AddToDocDataGridView.Rows)
                 {
-                    using (SqlConnection con = new SqlConnection(g.ConnectionString))
+                    using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
                     {
                         con.Open();
                         string t = "INSERT INTO o_katalog_sklad_data(IDshead, IDkat, mnozstvi, cenaKs, cenaCelkem) VALUES(@IDshead, @IDkat, @mnozstvi, @cenaKs, @cenaCelkem)";
@@ -448,7 +448,7 @@ namespace QuabeTec
                         }
                     }
                 }
-                g.refreshWarehouseInfo = true;
+                AppState.refreshWarehouseInfo = true;
                 CatalogItem.catalogItems.Clear();
                 Close();
             }

@@ -129,7 +129,7 @@ namespace QuabeTec
                 }
                 sql += "ORDER BY nazev";
 
-                using (SqlConnection databaseConnection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection databaseConnection = new SqlConnection(AppState.ConnectionString))
                 {
                     try
                     {
@@ -173,7 +173,7 @@ namespace QuabeTec
                 }
                 sql += "ORDER BY nazev";
 
-                using (SqlConnection databaseConnection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection databaseConnection = new SqlConnection(AppState.ConnectionString))
                 {
                     try
                     {
@@ -220,7 +220,7 @@ namespace QuabeTec
                 }
                 sql += "ORDER BY nazev";
 
-                using (SqlConnection databaseConnection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection databaseConnection = new SqlConnection(AppState.ConnectionString))
                 {
                     try
                     {
@@ -264,7 +264,7 @@ namespace QuabeTec
                 }
                 sql += "ORDER BY nazev";
 
-                using (SqlConnection databaseConnection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection databaseConnection = new SqlConnection(AppState.ConnectionString))
                 {
                     try
                     {
@@ -307,7 +307,7 @@ namespace QuabeTec
                 }
                 sql += "ORDER BY nazev";
 
-                using (SqlConnection databaseConnection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection databaseConnection = new SqlConnection(AppState.ConnectionString))
                 {
                     try
                     {
@@ -348,7 +348,7 @@ namespace QuabeTec
                 }
                 sql += "ORDER BY nazev";
 
-                using (SqlConnection databaseConnection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection databaseConnection = new SqlConnection(AppState.ConnectionString))
                 {
                     try
                     {
@@ -391,7 +391,7 @@ namespace QuabeTec
                 }
                 sql += "ORDER BY nazev";
 
-                using (SqlConnection databaseConnection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection databaseConnection = new SqlConnection(AppState.ConnectionString))
                 {
                     try
                     {
@@ -432,7 +432,7 @@ namespace QuabeTec
                 }
                 sql += "ORDER BY nazev";
 
-                using (SqlConnection databaseConnection = new SqlConnection(g.ConnectionString))
+                using (SqlConnection databaseConnection = new SqlConnection(AppState.ConnectionString))
                 {
                     try
                     {

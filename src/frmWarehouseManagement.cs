@@ -37,9 +37,9 @@ namespace QuabeTec
 
         private void RefreshTimer_Tick(object sender, EventArgs e)
         {
-            if (g.refreshWarehouseInfo)
+            if (AppState.refreshWarehouseInfo)
             {
-                g.refreshWarehouseInfo = false;
+                AppState.refreshWarehouseInfo = false;
                 CallDB();
             }
         }
@@ -53,7 +53,7 @@ namespace QuabeTec
                          "create_by AS 'vytvořil/a' " +
                          "FROM o_katalog_sklad_head h WHERE storno = 0 ORDER BY IDshead DESC";
 
-            using (SqlConnection con = new SqlConnection(g.ConnectionString))
+            using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
             {
                 try
                 {

@@ -31,9 +31,9 @@ namespace QuabeTec.Tests
         static void SaveAndReload(frmCustMain form, Form dialog)
         {
             Assert.Empty(Dialogs.Answer(() => Click(dialog, "SaveAndQuitButton_Click")));
-            Assert.True(g.refreshCustInfo);
+            Assert.True(AppState.refreshCustInfo);
             Assert.Empty(Dialogs.Answer(() => Click(form, "RefreshTimer_Tick")));
-            Assert.False(g.refreshCustInfo);
+            Assert.False(AppState.refreshCustInfo);
         }
 
         static DataTable Rows(frmCustMain form, string grid) => (DataTable)Private.Get<DataGridView>(form, grid).DataSource;
@@ -45,11 +45,11 @@ namespace QuabeTec.Tests
             using (var form = OpenCustomers())
             {
                 Assert.Empty(Dialogs.Answer(() => Click(form, "NewCustButton_Click")));
-                Assert.True(g.newCutomer);
-                Private.Get<TextBox>(g.FrmCustAdd, "NameTB").Text = name;
-                Private.Get<TextBox>(g.FrmCustAdd, "IcoTB").Text = "11223344";
-                Private.Get<TextBox>(g.FrmCustAdd, "DicTB").Text = "CZ11223344";
-                SaveAndReload(form, g.FrmCustAdd);
+                Assert.True(AppState.newCutomer);
+                Private.Get<TextBox>(AppState.FrmCustAdd, "NameTB").Text = name;
+                Private.Get<TextBox>(AppState.FrmCustAdd, "IcoTB").Text = "11223344";
+                Private.Get<TextBox>(AppState.FrmCustAdd, "DicTB").Text = "CZ11223344";
+                SaveAndReload(form, AppState.FrmCustAdd);
                 DataRow added = Database.Query("SELECT IDzak, ico, dic, create_by FROM o_zak WHERE nazev = @p0", name).Rows[0];
                 Assert.Equal(new object[] { "11223344", "CZ11223344" }, new[] { added["ico"], added["dic"] });
                 Assert.EndsWith(" Správce", (string)added["create_by"]);
@@ -57,10 +57,10 @@ namespace QuabeTec.Tests
                 SelectCustomer(form, name);
                 Assert.Equal((int)added["IDzak"], CurCust.currentCustomer.IDzak);
                 Assert.Empty(Dialogs.Answer(() => Click(form, "EditCustButton_Click")));
-                Assert.False(g.newCutomer);
-                Assert.Equal("11223344", Private.Get<TextBox>(g.FrmCustAdd, "IcoTB").Text);
-                Private.Get<TextBox>(g.FrmCustAdd, "DicTB").Text = "CZ99887766";
-                SaveAndReload(form, g.FrmCustAdd);
+                Assert.False(AppState.newCutomer);
+                Assert.Equal("11223344", Private.Get<TextBox>(AppState.FrmCustAdd, "IcoTB").Text);
+                Private.Get<TextBox>(AppState.FrmCustAdd, "DicTB").Text = "CZ99887766";
+                SaveAndReload(form, AppState.FrmCustAdd);
                 DataRow changed = Database.Query("SELECT dic, change_by FROM o_zak WHERE IDzak = @p0", added["IDzak"]).Rows[0];
                 Assert.Equal("CZ99887766", changed["dic"]);
                 Assert.EndsWith(" Správce", (string)changed["change_by"]);
@@ -76,27 +76,27 @@ namespace QuabeTec.Tests
             {
                 SelectCustomer(form, "Pivovar Dolní Lhota a.s.");
                 Assert.Empty(Dialogs.Answer(() => Click(form, "AddAdressButton_Click")));
-                Private.Get<TextBox>(g.FrmCustAddAdress, "StreetTB").Text = "Pivovarská";
-                Private.Get<TextBox>(g.FrmCustAddAdress, "NumberTB").Text = "7";
-                Private.Get<TextBox>(g.FrmCustAddAdress, "CityTB").Text = "Dolní Lhota";
-                Private.Get<TextBox>(g.FrmCustAddAdress, "PscTB").Text = "79301";
-                SaveAndReload(form, g.FrmCustAddAdress);
+                Private.Get<TextBox>(AppState.FrmCustAddAdress, "StreetTB").Text = "Pivovarská";
+                Private.Get<TextBox>(AppState.FrmCustAddAdress, "NumberTB").Text = "7";
+                Private.Get<TextBox>(AppState.FrmCustAddAdress, "CityTB").Text = "Dolní Lhota";
+                Private.Get<TextBox>(AppState.FrmCustAddAdress, "PscTB").Text = "79301";
+                SaveAndReload(form, AppState.FrmCustAddAdress);
                 Assert.Equal(new object[] { "Pivovarská", "7", "Dolní Lhota", "79301" }, Rows(form, "AdressDataGridView").Rows.Cast<DataRow>().Single().ItemArray.Skip(1));
 
                 Assert.Empty(Dialogs.Answer(() => Click(form, "EditAdressButton_Click")));
-                Assert.Equal("Pivovarská", Private.Get<TextBox>(g.FrmCustAddAdress, "StreetTB").Text);
-                Private.Get<TextBox>(g.FrmCustAddAdress, "NumberTB").Text = "9";
-                SaveAndReload(form, g.FrmCustAddAdress);
+                Assert.Equal("Pivovarská", Private.Get<TextBox>(AppState.FrmCustAddAdress, "StreetTB").Text);
+                Private.Get<TextBox>(AppState.FrmCustAddAdress, "NumberTB").Text = "9";
+                SaveAndReload(form, AppState.FrmCustAddAdress);
                 Assert.Equal("9", Rows(form, "AdressDataGridView").Rows.Cast<DataRow>().Single()["číslo"]);
 
                 Assert.Empty(Dialogs.Answer(() => Click(form, "AddContactButton_Click")));
-                Private.Get<TextBox>(g.FrmCustAddContact, "NameTB").Text = "Petr Sládek";
-                Private.Get<TextBox>(g.FrmCustAddContact, "PhoneTB").Text = "+420 777 000 111";
-                SaveAndReload(form, g.FrmCustAddContact);
+                Private.Get<TextBox>(AppState.FrmCustAddContact, "NameTB").Text = "Petr Sládek";
+                Private.Get<TextBox>(AppState.FrmCustAddContact, "PhoneTB").Text = "+420 777 000 111";
+                SaveAndReload(form, AppState.FrmCustAddContact);
                 Assert.Empty(Dialogs.Answer(() => Click(form, "EditContactButton_Click")));
-                Assert.Equal("Petr Sládek", Private.Get<TextBox>(g.FrmCustAddContact, "NameTB").Text);
-                Private.Get<TextBox>(g.FrmCustAddContact, "EmailTB").Text = "sladek@lhota.cz";
-                SaveAndReload(form, g.FrmCustAddContact);
+                Assert.Equal("Petr Sládek", Private.Get<TextBox>(AppState.FrmCustAddContact, "NameTB").Text);
+                Private.Get<TextBox>(AppState.FrmCustAddContact, "EmailTB").Text = "sladek@lhota.cz";
+                SaveAndReload(form, AppState.FrmCustAddContact);
                 Assert.Equal(new object[] { "Petr Sládek", "+420 777 000 111", "sladek@lhota.cz" }, Rows(form, "ContactDataGridView").Rows.Cast<DataRow>().Single().ItemArray.Skip(1));
             }
         }
@@ -109,19 +109,19 @@ namespace QuabeTec.Tests
                 SelectCustomer(form, "Vinařství U Kapličky s.r.o.");
                 Assert.Empty(Dialogs.Answer(() => Click(form, "AddNoteButton_Click")));
                 Assert.Equal(0, CurCust.currentCustomer.NoteUID);
-                Private.Get<RichTextBox>(g.FrmCustAddNote, "NoteTB").Text = "Poslat ceník kapslí";
-                SaveAndReload(form, g.FrmCustAddNote);
+                Private.Get<RichTextBox>(AppState.FrmCustAddNote, "NoteTB").Text = "Poslat ceník kapslí";
+                SaveAndReload(form, AppState.FrmCustAddNote);
                 var notes = Private.Get<DataGridView>(form, "NoteDataGridView");
                 DataGridViewRow added = notes.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["poznámka"].Value == "Poslat ceník kapslí");
 
                 notes.CurrentCell = added.Cells["poznámka"];
                 Assert.Empty(Dialogs.Answer(() => Click(form, "EditNoteButton_Click")));
                 Assert.Equal(Convert.ToInt32(added.Cells["UID"].Value), CurCust.currentCustomer.NoteUID);
-                var text = Private.Get<RichTextBox>(g.FrmCustAddNote, "NoteTB");
+                var text = Private.Get<RichTextBox>(AppState.FrmCustAddNote, "NoteTB");
                 Assert.Equal("Poslat ceník kapslí", text.Text);
                 text.Text = "Ceník kapslí poslán";
-                Private.Get<RadioButton>(g.FrmCustAddNote, "TechRB").Checked = true;
-                SaveAndReload(form, g.FrmCustAddNote);
+                Private.Get<RadioButton>(AppState.FrmCustAddNote, "TechRB").Checked = true;
+                SaveAndReload(form, AppState.FrmCustAddNote);
                 DataRow note = Database.Query("SELECT pozn, type, change_by FROM o_zak_pozn WHERE UID = @p0", CurCust.currentCustomer.NoteUID).Rows[0];
                 Assert.Equal("Ceník kapslí poslán", note["pozn"]);
                 Assert.Equal(1, note["type"]);

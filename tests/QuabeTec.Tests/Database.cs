@@ -17,7 +17,7 @@ namespace QuabeTec.Tests
 
         public static DataTable Query(string sql, params object[] values)
         {
-            using (var con = new SqlConnection(g.ConnectionString))
+            using (var con = new SqlConnection(AppState.ConnectionString))
             using (var adapter = new SqlDataAdapter(sql, con))
             {
                 for (int i = 0; i < values.Length; i++)

@@ -28,7 +28,7 @@ namespace QuabeTec.Tests
         public void UnknownIcoIsReportedAndMarkedRed()
         {
             Database.Connect();
-            g.newCutomer = true;
+            AppState.newCutomer = true;
             CurCust.currentCustomer.ICO = "25512455";
             using (var form = new frmCustAdd())
             {
@@ -54,7 +54,7 @@ namespace QuabeTec.Tests
             CurCust.currentCustomer.DIC = "CZ00000001";
             Assert.Equal("NENALEZEN", Engine.GetADISXML());
 
-            g.newCutomer = true;
+            AppState.newCutomer = true;
             using (var form = new frmCustAdd())
             {
                 Private.Get<TextBox>(form, "DicTB").Text = "CZ46356711";

@@ -14,7 +14,7 @@ namespace QuabeTec.Tests
             File.WriteAllText(Path.Combine(dir, "QuabeTec.ini"), "[SRV]\r\nServer=dbhost,1433\r\n[DB]\r\ndb=Katalog\r\n");
 
             Assert.True(Engine.IniSolver(Path.Combine(dir, "setup.ini")));
-            Assert.Equal("Data Source = dbhost,1433; Initial Catalog = Katalog; Integrated Security = True; Connect Timeout = 5;", g.ConnectionString);
+            Assert.Equal("Data Source = dbhost,1433; Initial Catalog = Katalog; Integrated Security = True; Connect Timeout = 5;", AppState.ConnectionString);
 
             File.Delete(Path.Combine(dir, "QuabeTec.ini"));
             bool solved = true;

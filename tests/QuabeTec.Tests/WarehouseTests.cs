@@ -57,12 +57,12 @@ namespace QuabeTec.Tests
             var lines = Database.Query("SELECT IDkat, mnozstvi, cenaKs, cenaCelkem FROM o_katalog_sklad_data WHERE IDshead = @p0 ORDER BY IDkat", head["IDshead"]).Rows;
             Assert.Equal(new object[] { 1, 4, 12.5, 50.0 }, lines[0].ItemArray);
             Assert.Equal(new object[] { 4, 100, 8.75, 875.0 }, lines[1].ItemArray);
-            Assert.True(g.refreshWarehouseInfo);
+            Assert.True(AppState.refreshWarehouseInfo);
 
             using (var warehouse = new frmWarehouseManagement())
             {
                 Assert.Empty(Dialogs.Answer(() => Private.Call(warehouse, "RefreshTimer_Tick", warehouse, EventArgs.Empty)));
-                Assert.False(g.refreshWarehouseInfo);
+                Assert.False(AppState.refreshWarehouseInfo);
                 DataRow shown = ((DataTable)Private.Get<DataGridView>(warehouse, "DocsDataGridView").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["poznámka"] == desc);
                 Assert.Equal(925.0, shown["cena celkem CZK"]);
             }
