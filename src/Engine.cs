@@ -201,9 +201,9 @@ namespace QuabeTec
                 }
                 catch
                 {
-                    frmCatalogSP customersFormNew = new frmCatalogSP();
-                    AppState.FrmCatalogSP = customersFormNew;
-                    customersFormNew.Show();
+                    frmCatalogSP catalogSPFormNew = new frmCatalogSP();
+                    AppState.FrmCatalogSP = catalogSPFormNew;
+                    catalogSPFormNew.Show();
                 }
             }
             else
@@ -386,7 +386,7 @@ namespace QuabeTec
                     string street = string.Empty;
                     string city = string.Empty;
                     string numberHouse = string.Empty;
-                    string num = string.Empty;
+                    string postCode = string.Empty;
 
                     XmlNodeList nodeList = xmlDoc.SelectNodes("(/are:Ares_odpovedi/are:Odpoved/are:Pocet_zaznamu)[1]", xmlNameSpace);
                     if (nodeList[0] != null && nodeList[0].InnerText == "0")
@@ -410,9 +410,9 @@ namespace QuabeTec
 
                     nodeList = xmlDoc.SelectNodes("(/are:Ares_odpovedi/are:Odpoved/are:Zaznam/are:Identifikace/are:Adresa_ARES/dtt:PSC)[1]", xmlNameSpace);
                     if (nodeList[0] != null)
-                        num = nodeList[0].InnerText;
+                        postCode = nodeList[0].InnerText;
 
-                    string[] listOfAttributes = new string[] { street, city, numberHouse, num };
+                    string[] listOfAttributes = new string[] { street, city, numberHouse, postCode };
                     ToggleHourglass(false);
                     return listOfAttributes;
 

@@ -365,24 +365,24 @@ namespace QuabeTec
 			}
 			else
 			{
-				using (SqlConnection sqlConnection2 = new SqlConnection(AppState.ConnectionString))
+				using (SqlConnection sqlConnection = new SqlConnection(AppState.ConnectionString))
 				{
-					sqlConnection2.Open();
-					string query2 = "UPDATE o_katalog SET nazev = @nazev, katcis = @katcis, rozmer_1 = @rozmer_1, rozmer_2 = @rozmer_2, ciselnik_1 = @ciselnik_1, ciselnik_2 = @ciselnik_2, cena = @cena, mena = @mena, pozn = @pozn, change_by = @change_by WHERE IDkat = @IDkat";
-					using (SqlCommand sqlCommand2 = new SqlCommand(query2, sqlConnection2))
+					sqlConnection.Open();
+					string query = "UPDATE o_katalog SET nazev = @nazev, katcis = @katcis, rozmer_1 = @rozmer_1, rozmer_2 = @rozmer_2, ciselnik_1 = @ciselnik_1, ciselnik_2 = @ciselnik_2, cena = @cena, mena = @mena, pozn = @pozn, change_by = @change_by WHERE IDkat = @IDkat";
+					using (SqlCommand sqlCommand = new SqlCommand(query, sqlConnection))
 					{
-						sqlCommand2.Parameters.AddWithValue("@IDkat", currentIDkat);
-						sqlCommand2.Parameters.AddWithValue("@nazev", ZatkyNazevTB.Text);
-						sqlCommand2.Parameters.AddWithValue("@katcis", ZatkyKatCisloTB.Text);
-						sqlCommand2.Parameters.AddWithValue("@rozmer_1", ZatkyDelkaTB.Text);
-						sqlCommand2.Parameters.AddWithValue("@rozmer_2", ZatkyPrumerTB.Text);
-						sqlCommand2.Parameters.AddWithValue("@ciselnik_1", 0);
-						sqlCommand2.Parameters.AddWithValue("@ciselnik_2", 0);
-						sqlCommand2.Parameters.AddWithValue("@cena", Convert.ToDouble(ZatkyCenaNumericUpDown.Value));
-						sqlCommand2.Parameters.AddWithValue("@mena", ((dynamic)ZatkyMenaCB.SelectedItem).Value);
-						sqlCommand2.Parameters.AddWithValue("@pozn", ZatkyPoznTB.Text);
-						sqlCommand2.Parameters.AddWithValue("@change_by", Engine.GetCurrentTime(true) + " " + LogUser.loggedUser.Name);
-						sqlCommand2.ExecuteNonQuery();
+						sqlCommand.Parameters.AddWithValue("@IDkat", currentIDkat);
+						sqlCommand.Parameters.AddWithValue("@nazev", ZatkyNazevTB.Text);
+						sqlCommand.Parameters.AddWithValue("@katcis", ZatkyKatCisloTB.Text);
+						sqlCommand.Parameters.AddWithValue("@rozmer_1", ZatkyDelkaTB.Text);
+						sqlCommand.Parameters.AddWithValue("@rozmer_2", ZatkyPrumerTB.Text);
+						sqlCommand.Parameters.AddWithValue("@ciselnik_1", 0);
+						sqlCommand.Parameters.AddWithValue("@ciselnik_2", 0);
+						sqlCommand.Parameters.AddWithValue("@cena", Convert.ToDouble(ZatkyCenaNumericUpDown.Value));
+						sqlCommand.Parameters.AddWithValue("@mena", ((dynamic)ZatkyMenaCB.SelectedItem).Value);
+						sqlCommand.Parameters.AddWithValue("@pozn", ZatkyPoznTB.Text);
+						sqlCommand.Parameters.AddWithValue("@change_by", Engine.GetCurrentTime(true) + " " + LogUser.loggedUser.Name);
+						sqlCommand.ExecuteNonQuery();
 					}
 				}
 			}

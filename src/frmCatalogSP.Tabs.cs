@@ -24,9 +24,9 @@ namespace QuabeTec
             Engine.CallCiselnikyForCombobox(OstatniMenaCB, 24);
         }
 
-        private void FillTheSidePanel(int dgv)
+        private void FillTheSidePanel(int tab)
         {
-            switch (dgv)
+            switch (tab)
             {
                 case 1: //Zatky
                     if (this.ZatkyDataGridView.CurrentRow == null) return;

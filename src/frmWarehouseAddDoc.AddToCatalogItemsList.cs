@@ -10,8 +10,8 @@ public partial class frmWarehouseAddDoc : Form
     {
         if (IsPriceZero())
         {
-            using Form f = new Form() { TopMost = true };
-            DialogResult res = MessageBox.Show(f, "Vaše položka má nulovou cenu.\nPřejete si pokračovat?", "Nulová cena", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            using Form owner = new Form() { TopMost = true };
+            DialogResult res = MessageBox.Show(owner, "Vaše položka má nulovou cenu.\nPřejete si pokračovat?", "Nulová cena", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             if (res != DialogResult.Yes)
             {                

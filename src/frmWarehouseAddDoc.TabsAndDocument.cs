@@ -415,9 +415,9 @@ namespace QuabeTec
                 using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
                 {
                     con.Open();
-                    string t = "INSERT INTO o_katalog_sklad_head(shead_num, shead_desc, storno, create_by) OUTPUT inserted.IDshead VALUES(@shead_num, @shead_desc, @storno, @create_by)";
+                    string query = "INSERT INTO o_katalog_sklad_head(shead_num, shead_desc, storno, create_by) OUTPUT inserted.IDshead VALUES(@shead_num, @shead_desc, @storno, @create_by)";
 
-                    using (SqlCommand com = new SqlCommand(t, con))
+                    using (SqlCommand com = new SqlCommand(query, con))
                     {
                         com.Parameters.AddWithValue("@shead_num", 0);
                         com.Parameters.AddWithValue("@shead_desc", PoznTB.Text);
@@ -434,9 +434,9 @@ namespace QuabeTec
                     using (SqlConnection con = new SqlConnection(AppState.ConnectionString))
                     {
                         con.Open();
-                        string t = "INSERT INTO o_katalog_sklad_data(IDshead, IDkat, mnozstvi, cenaKs, cenaCelkem) VALUES(@IDshead, @IDkat, @mnozstvi, @cenaKs, @cenaCelkem)";
+                        string query = "INSERT INTO o_katalog_sklad_data(IDshead, IDkat, mnozstvi, cenaKs, cenaCelkem) VALUES(@IDshead, @IDkat, @mnozstvi, @cenaKs, @cenaCelkem)";
 
-                        using (SqlCommand com = new SqlCommand(t, con))
+                        using (SqlCommand com = new SqlCommand(query, con))
                         {
                             com.Parameters.AddWithValue("@IDshead", head_id);
                             com.Parameters.AddWithValue("@IDkat", Convert.ToInt32(item.Cells["IDkat"].Value));
