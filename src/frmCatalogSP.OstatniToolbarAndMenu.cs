@@ -41,7 +41,7 @@ namespace QuabeTec
                 {
                     connection.Open();
                     string query = "UPDATE o_katalog SET nazev = @nazev, katcis = @katcis, ciselnik_1 = @ciselnik_1, ciselnik_2 = @ciselnik_2, cena = @cena, mena = @mena, pozn = @pozn, change_by = @change_by " +
-                                    "WHERE IDkat = @IDkat"; ;
+                                    "WHERE IDkat = @IDkat";
 
                     using (SqlCommand cmd = new SqlCommand(query, connection))
                     {

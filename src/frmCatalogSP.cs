@@ -307,7 +307,7 @@ namespace QuabeTec
                 try
                 {
                     cnn3.Open();
-                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3); ;
+                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3);
                     da3.SelectCommand.Parameters.AddWithValue("@search", "%" + SearchTB.Text + "%");
                     DataTable dt3 = new DataTable();
 
@@ -355,7 +355,7 @@ namespace QuabeTec
                 try
                 {
                     cnn3.Open();
-                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3); ;
+                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3);
                     da3.SelectCommand.Parameters.AddWithValue("@search", "%" + SearchTB.Text + "%");
                     DataTable dt3 = new DataTable();
 
@@ -406,7 +406,7 @@ namespace QuabeTec
                 try
                 {
                     cnn3.Open();
-                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3); ;
+                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3);
                     da3.SelectCommand.Parameters.AddWithValue("@search", "%" + SearchTB.Text + "%");
                     DataTable dt3 = new DataTable();
 
@@ -454,7 +454,7 @@ namespace QuabeTec
                 try
                 {
                     cnn3.Open();
-                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3); ;
+                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3);
                     da3.SelectCommand.Parameters.AddWithValue("@search", "%" + SearchTB.Text + "%");
                     DataTable dt3 = new DataTable();
 
@@ -501,7 +501,7 @@ namespace QuabeTec
                 try
                 {
                     cnn3.Open();
-                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3); ;
+                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3);
                     da3.SelectCommand.Parameters.AddWithValue("@search", "%" + SearchTB.Text + "%");
                     DataTable dt3 = new DataTable();
 
@@ -546,7 +546,7 @@ namespace QuabeTec
                 try
                 {
                     cnn3.Open();
-                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3); ;
+                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3);
                     da3.SelectCommand.Parameters.AddWithValue("@search", "%" + SearchTB.Text + "%");
                     DataTable dt3 = new DataTable();
 
@@ -593,7 +593,7 @@ namespace QuabeTec
                 try
                 {
                     cnn3.Open();
-                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3); ;
+                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3);
                     da3.SelectCommand.Parameters.AddWithValue("@search", "%" + SearchTB.Text + "%");
                     DataTable dt3 = new DataTable();
 
@@ -638,7 +638,7 @@ namespace QuabeTec
                 try
                 {
                     cnn3.Open();
-                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3); ;
+                    SqlDataAdapter da3 = new SqlDataAdapter(strSQLVyhledej, cnn3);
                     da3.SelectCommand.Parameters.AddWithValue("@search", "%" + SearchTB.Text + "%");
                     DataTable dt3 = new DataTable();
 

@@ -98,7 +98,7 @@ namespace QuabeTec
 
 		private void TextSizeCB_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			NoteTB.Font = new Font("Microsoft Sans Serif", (float)Convert.ToInt32(TextSizeCB.SelectedItem));
+			NoteTB.Font = new Font("Microsoft Sans Serif", Convert.ToInt32(TextSizeCB.SelectedItem));
 		}
 
 		private void SaveAndQuitButton_Click(object sender, EventArgs e)
@@ -245,7 +245,7 @@ namespace QuabeTec
 			ScheduledCB.DropDownStyle = ComboBoxStyle.DropDownList;
 			ScheduledCB.Enabled = false;
 			ScheduledCB.FormattingEnabled = true;
-			ScheduledCB.Items.AddRange(new object[9] { "bez opakování", "týdně", "měsíčně", "pololetně", "ročně", "každý druhý rok", "každý třetí rok", "každý pátý rok", "každý devátý rok" });
+			ScheduledCB.Items.AddRange(new object[] { "bez opakování", "týdně", "měsíčně", "pololetně", "ročně", "každý druhý rok", "každý třetí rok", "každý pátý rok", "každý devátý rok" });
 			ScheduledCB.Location = new Point(84, 62);
 			ScheduledCB.Name = "ScheduledCB";
 			ScheduledCB.Size = new Size(120, 21);
@@ -283,7 +283,7 @@ namespace QuabeTec
 			SaveAndQuitButton.UseVisualStyleBackColor = true;
 			SaveAndQuitButton.Click += SaveAndQuitButton_Click;
 			TextSizeCB.FormattingEnabled = true;
-			TextSizeCB.Items.AddRange(new object[6] { "8", "10", "14", "18", "24", "26" });
+			TextSizeCB.Items.AddRange(new object[] { "8", "10", "14", "18", "24", "26" });
 			TextSizeCB.Location = new Point(286, 63);
 			TextSizeCB.Name = "TextSizeCB";
 			TextSizeCB.Size = new Size(60, 21);

@@ -1,4 +1,3 @@
-#nullable disable
 using System;
 using System.Windows.Forms;
 
@@ -37,9 +36,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
 
                     }
@@ -55,9 +53,8 @@ public partial class frmWarehouseAddDoc : Form
                        Convert.ToInt32(QuantityNumericUpDown.Value),
                        Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                        Math.Round(
-                           Convert.ToDouble(
                                Convert.ToInt32(QuantityNumericUpDown.Value) *
-                               Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                               Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                    ));
                     }
                     
@@ -76,9 +73,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
 
                     }
@@ -94,9 +90,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                     ));
                     }                    
                 }
@@ -116,9 +111,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
                     }
                     else
@@ -133,9 +127,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                     ));
                     }                   
                 }
@@ -153,9 +146,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)));
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)));
 
                     }
                     else
@@ -170,9 +162,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2))
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2))
                     );
                     }                    
                 }
@@ -192,9 +183,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
                     }
                     else
@@ -209,9 +199,8 @@ public partial class frmWarehouseAddDoc : Form
                        Convert.ToInt32(QuantityNumericUpDown.Value),
                        Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                        Math.Round(
-                           Convert.ToDouble(
                                Convert.ToInt32(QuantityNumericUpDown.Value) *
-                               Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                               Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                    ));
                     }
                    
@@ -230,9 +219,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)));
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)));
 
                     }
                     else
@@ -247,9 +235,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2))
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2))
                     );
                     }       
                     
@@ -270,9 +257,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
                     }
                     else
@@ -287,9 +273,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                     ));
                     }
                    
@@ -308,9 +293,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)));
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)));
 
                     }
                     else
@@ -325,9 +309,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2))
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2))
                     );
                     }                    
                 }
@@ -347,9 +330,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
                     }
                     else
@@ -364,9 +346,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                     ));
                     }
                     
@@ -385,9 +366,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)));
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)));
 
                     }
                     else
@@ -402,9 +382,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2))
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2))
                     );
                     }                    
                 }
@@ -424,9 +403,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
                     }
                     else
@@ -441,9 +419,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                     ));
                     }
                     
@@ -462,9 +439,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)));
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)));
 
                     }
                     else
@@ -479,9 +455,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2))
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2))
                     );
                     }                    
                 }
@@ -501,9 +476,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
                     }
                     else
@@ -518,9 +492,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                     ));
                     }
                     
@@ -539,9 +512,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)));
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)));
 
                     }
                     else
@@ -556,9 +528,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2))
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2))
                     );
                     }
                     
@@ -579,9 +550,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)
                     ));
                     }
                     else
@@ -596,9 +566,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2)
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2)
                     ));
                     }
                     
@@ -617,9 +586,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value)), 2)));
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value), 2)));
 
                     }
                     else
@@ -634,9 +602,8 @@ public partial class frmWarehouseAddDoc : Form
                         Convert.ToInt32(QuantityNumericUpDown.Value),
                         Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value),
                         Math.Round(
-                            Convert.ToDouble(
                                 Convert.ToInt32(QuantityNumericUpDown.Value) *
-                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value)), 2))
+                                Convert.ToDouble(CustomPriceNumericUpDown.Value * KurzValueNumericUpDown.Value), 2))
                     );
                     }
                     
