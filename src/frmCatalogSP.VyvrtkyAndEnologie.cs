@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using QuabeTec.Properties;
-using System.Security.Principal;
-using System.Xml.XPath;
 
 namespace QuabeTec
 {

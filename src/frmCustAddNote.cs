@@ -1,4 +1,3 @@
-using QuabeTec;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.ComponentModel;
-using Image = System.Drawing.Image;
 
 namespace QuabeTec
 {
